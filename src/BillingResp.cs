@@ -12,7 +12,7 @@ namespace WebReportMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1944642763)]
     [XmlRootAttribute("WebReport_BillingResp", Namespace = "", IsNullable = false)]
-    public class BillingResp : ProcessingInfoBase
+    public class BillingResp : XmlManagedMsg.ProcessingInfoBase
     {
 
         /// <summary>

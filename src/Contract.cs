@@ -12,7 +12,7 @@ namespace WebReportMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1930392882)]
     [global::System.Xml.Serialization.XmlRoot("WebReport_Contract", Namespace="", IsNullable=false)]
-    public class Contract : ProcessingInfoBase {
+    public class Contract : XmlManagedMsg.ProcessingInfoBase {
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag records whether the value was
         /// ever assigned, so an unset zero or null can be told apart from one set on purpose.

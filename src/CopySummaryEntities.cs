@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 
 namespace WebReportMsg {
     /// <summary>
@@ -78,7 +77,7 @@ namespace WebReportMsg {
         /// Assigning through the property marks the list as specified, including when the value is
         /// null.
         /// </summary>
-        public override void setFieldValue(int fieldId, dynamic fieldValue) {
+        public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
             case 9:
                 if (fieldId == 11814849) // entities
@@ -93,7 +92,7 @@ namespace WebReportMsg {
             base.setFieldValue(fieldId, fieldValue);
         }
 
-        public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
+        public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             switch (fieldId % 10) {
             default:
                 break;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 
 namespace WebReportMsg {
     /// <summary>
@@ -246,11 +245,11 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// The casts are explicit conversions of a dynamic value, so a value of an incompatible
+        /// The casts unbox the value, so a value of an incompatible
         /// runtime type throws instead of being stored. Assigning through the property also marks
         /// the field as specified.
         /// </summary>
-        public override void setFieldValue(int fieldId, dynamic fieldValue) {
+        public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 1329600) // snapSizeMB
@@ -305,7 +304,7 @@ namespace WebReportMsg {
         /// <summary>
         /// This class has no map fields, so every request is passed to the base class.
         /// </summary>
-        public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
+        public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             switch (fieldId % 10) {
             default:
                 break;

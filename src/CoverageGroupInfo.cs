@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1929807525L)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageGroupInfo", Namespace="", IsNullable=false)]
-    public class CoverageGroupInfo : ProcessingInfoBase {
+    public class CoverageGroupInfo : XmlManagedMsg.ProcessingInfoBase {
         
         private System.Collections.Generic.List<CoverageIDAInfo> appTypeField;
         

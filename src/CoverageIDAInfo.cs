@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1938066764L)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageIDAInfo", Namespace="", IsNullable=false)]
-    public class CoverageIDAInfo : ProcessingInfoBase {
+    public class CoverageIDAInfo : XmlManagedMsg.ProcessingInfoBase {
         
         /// <summary>
         /// Backing value for appTypeId. It stays 0 until something is assigned, and the Specified

@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageStatus", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1933307930)]
-    public class CoverageStatus: ProcessingInfoBase {
+    public class CoverageStatus: XmlManagedMsg.ProcessingInfoBase {
         
         /// <summary>
         /// Each backing field starts at 0 with its flag false. The flag turns true only through the

@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageSubclientInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1944502321)]
-    public class CoverageSubclientInfo: ProcessingInfoBase {
+    public class CoverageSubclientInfo: XmlManagedMsg.ProcessingInfoBase {
         
         private uint subclientIdField;
         

@@ -13,7 +13,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1931227795L)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_DedupDiskCopyEntity", Namespace="", IsNullable=false)]
-    public class DedupDiskCopyEntity : ProcessingInfoBase {
+    public class DedupDiskCopyEntity : XmlManagedMsg.ProcessingInfoBase {
         
         private string copyNameField;
         

@@ -15,7 +15,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1941216403L)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_DedupPolicyEntity", Namespace="", IsNullable=false)]
-    public class DedupPolicyEntity : ProcessingInfoBase {
+    public class DedupPolicyEntity : XmlManagedMsg.ProcessingInfoBase {
         
         private System.Collections.Generic.List<DedupCopyEntity> copyEntitiesField;
         

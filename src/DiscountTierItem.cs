@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1933298838)]
     [global::System.Xml.Serialization.XmlRoot("WebReport_DiscountTierItem", Namespace="", IsNullable=false)]
-    public class DiscountTierItem : ProcessingInfoBase {
+    public class DiscountTierItem : XmlManagedMsg.ProcessingInfoBase {
         /// <summary>
         /// These are single-precision floats, so values are rounded to about 7 significant digits.
         /// A threshold such as 1234567.89 would be stored as about 1234568.

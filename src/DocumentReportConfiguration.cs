@@ -12,8 +12,8 @@ namespace WebReportMsg
     /// below must stay in step with each other for binary and XML serialization to agree.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(1943027431L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(1943027431L)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_DocumentReportConfiguration", Namespace = "", IsNullable = false)]
     public class DocumentReportConfiguration : ProcessingInfoBase
     {
@@ -83,7 +83,7 @@ namespace WebReportMsg
         
         [System.Xml.Serialization.XmlElementAttribute("expectedInputs", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("WebReportMsg.Input")]
-        [XmlManagedMsg.ProtoMemberAttribute(14805697L)]
+        [XmlManagedMsg.ProtoMember(14805697L)]
         public List<Input> expectedInputs
         {
             get
@@ -120,7 +120,7 @@ namespace WebReportMsg
         /// version range that this report supports.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(5961144L)]
+        [XmlManagedMsg.ProtoMember(5961144L)]
         public AppMsg.CommCellVersionInfo minCommCellVersion
         {
             get
@@ -150,7 +150,7 @@ namespace WebReportMsg
         /// attribute value.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2434439L)]
+        [XmlManagedMsg.ProtoMember(2434439L)]
         public string documentRenderingInfoJson
         {
             get
@@ -176,7 +176,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+        [XmlManagedMsg.ProtoMember(3373707L)]
         public string name
         {
             get
@@ -202,7 +202,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public int flags
         {
             get
@@ -228,7 +228,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12496998L)]
+        [XmlManagedMsg.ProtoMember(12496998L)]
         public AppMsg.CommCellVersionInfo maxCommCellVersion
         {
             get
@@ -254,7 +254,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3507196L)]
+        [XmlManagedMsg.ProtoMember(3507196L)]
         public string description
         {
             get
@@ -280,7 +280,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3184265L)]
+        [XmlManagedMsg.ProtoMember(3184265L)]
         public string guid
         {
             get
@@ -310,7 +310,7 @@ namespace WebReportMsg
         /// bucket for remainder 5 with flags and guid.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3355L)]
+        [XmlManagedMsg.ProtoMember(3355L)]
         public int id
         {
             get
@@ -336,7 +336,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3575610L)]
+        [XmlManagedMsg.ProtoMember(3575610L)]
         public DocumentReportType type
         {
             get
@@ -362,7 +362,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16063704L)]
+        [XmlManagedMsg.ProtoMember(16063704L)]
         public int version
         {
             get
@@ -388,7 +388,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7649243L)]
+        [XmlManagedMsg.ProtoMember(7649243L)]
         public string revision
         {
             get
@@ -808,7 +808,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(3575610);
+                        return new XmlManagedMsg.ProtoMember(3575610);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -823,7 +823,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(7649243);
+                        return new XmlManagedMsg.ProtoMember(7649243);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -838,7 +838,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(5961144);
+                        return new XmlManagedMsg.ProtoMember(5961144);
                     case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     default:
@@ -851,7 +851,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(16063704);
+                        return new XmlManagedMsg.ProtoMember(16063704);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -866,7 +866,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(13627015);
+                        return new XmlManagedMsg.ProtoMember(13627015);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -879,7 +879,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(3184265);
+                        return new XmlManagedMsg.ProtoMember(3184265);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -892,7 +892,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(3355);
+                        return new XmlManagedMsg.ProtoMember(3355);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -907,7 +907,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(3507196);
+                        return new XmlManagedMsg.ProtoMember(3507196);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -924,7 +924,7 @@ namespace WebReportMsg
                     case XmlManagedMsg.AttributeEnum.LIST:
                         return new XmlManagedMsg.ListAttribute("WebReportMsg.Input");
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(14805697);
+                        return new XmlManagedMsg.ProtoMember(14805697);
                     case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         // The explicit element name "expectedInputs" matches the name given on the
                         // property declaration.
@@ -939,7 +939,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(3373707);
+                        return new XmlManagedMsg.ProtoMember(3373707);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -954,7 +954,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(12496998);
+                        return new XmlManagedMsg.ProtoMember(12496998);
                     case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     default:
@@ -969,7 +969,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(2434439);
+                        return new XmlManagedMsg.ProtoMember(2434439);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -993,9 +993,9 @@ namespace WebReportMsg
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
-                return new XmlManagedMsg.ProtoContractAttribute();
+                return new XmlManagedMsg.ProtoContract();
             case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
-                return new XmlManagedMsg.ProtoClassAttribute(1943027431);
+                return new XmlManagedMsg.ProtoClass(1943027431);
             case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XML_ROOT:

@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [System.Serializable()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1938859430L)]
-    public class FeedbackQuerterlyContactList : ProcessingInfoBase {
+    public class FeedbackQuerterlyContactList : XmlManagedMsg.ProcessingInfoBase {
         private List<ProfileContactEntity> contactsField;
         /// <summary>
         /// False until the contacts setter runs, including when the list is never created; in-place

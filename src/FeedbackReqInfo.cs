@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [System.Serializable()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1946052359L)]
-    public class FeedbackReqInfo : ProcessingInfoBase {
+    public class FeedbackReqInfo : XmlManagedMsg.ProcessingInfoBase {
         /// <summary>
         /// Each int field has its own Specified flag, since 0 is also the default of an unsent
         /// value.

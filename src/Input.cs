@@ -11,8 +11,8 @@ namespace WebReportMsg
     /// getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(1933076394L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(1933076394L)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_Input", Namespace = "", IsNullable = false)]
     public class Input : ProcessingInfoBase
     {
@@ -34,7 +34,7 @@ namespace WebReportMsg
         private bool requiredFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11963312L)]
+        [XmlManagedMsg.ProtoMember(11963312L)]
         public string defaultValue
         {
             get
@@ -64,7 +64,7 @@ namespace WebReportMsg
         /// Ids only have to be unique within one class.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+        [XmlManagedMsg.ProtoMember(3373707L)]
         public string name
         {
             get
@@ -90,7 +90,7 @@ namespace WebReportMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9513887L)]
+        [XmlManagedMsg.ProtoMember(9513887L)]
         public bool required
         {
             get
@@ -296,7 +296,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(11963312);
+                        return new XmlManagedMsg.ProtoMember(11963312);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -311,7 +311,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(3373707);
+                        return new XmlManagedMsg.ProtoMember(3373707);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -324,7 +324,7 @@ namespace WebReportMsg
                     switch (attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                        return new XmlManagedMsg.ProtoMemberAttribute(9513887);
+                        return new XmlManagedMsg.ProtoMember(9513887);
                     case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
@@ -347,9 +347,9 @@ namespace WebReportMsg
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
-                return new XmlManagedMsg.ProtoContractAttribute();
+                return new XmlManagedMsg.ProtoContract();
             case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
-                return new XmlManagedMsg.ProtoClassAttribute(1933076394);
+                return new XmlManagedMsg.ProtoClass(1933076394);
             case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XML_ROOT:

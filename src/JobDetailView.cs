@@ -6,7 +6,7 @@ namespace WebReportMsg {
     [System.Xml.Serialization.XmlRootAttribute("WebReport_JobDetailView", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1937839635L)]
-    public class JobDetailView : ProcessingInfoBase
+    public class JobDetailView : XmlManagedMsg.ProcessingInfoBase
     {
         
         private JobSummaryEntities aggregateField;

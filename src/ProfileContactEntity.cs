@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [System.Serializable()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1937568026L)]
-    public class ProfileContactEntity : ProcessingInfoBase {
+    public class ProfileContactEntity : XmlManagedMsg.ProcessingInfoBase {
         private int contactIdField;
         /// <summary>
         /// Separate flag because an int cannot be null: a contactId of 0 is indistinguishable from

@@ -15,7 +15,7 @@ namespace WebReportMsg
     [ProtoContract]
     [ProtoClass(1931799036)]
     [XmlRootAttribute("WebReport_ProfileFeedbackInfo", Namespace = "", IsNullable = false)]
-    public class ProfileFeedbackInfo :  WebReportMsg.ProcessingInfoBase
+    public class ProfileFeedbackInfo :  XmlManagedMsg.ProcessingInfoBase
     {
         /// <summary>
         /// This must equal the ProtoClass value above and the value used in getClassDef and

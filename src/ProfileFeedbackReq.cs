@@ -12,7 +12,7 @@ namespace WebReportMsg {
     [System.Serializable()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1929466256L)]
-    public class ProfileFeedbackReq : ProcessingInfoBase {
+    public class ProfileFeedbackReq : XmlManagedMsg.ProcessingInfoBase {
         private List<ProfileFeedbackInfo> feedbackInfoListField;
         /// <summary>
         /// Records whether the list was ever assigned; it stays false until the setter runs, even

@@ -11,7 +11,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1929381047)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterServerNode", Namespace = "", IsNullable = false)]
-    public class ReportFilterServerNode : ProcessingInfoBase
+    public class ReportFilterServerNode : XmlManagedMsg.ProcessingInfoBase
     {
         /// <summary>
         /// Null until assigned; getFieldValue substitutes an empty list rather than handing back

@@ -9,7 +9,7 @@ namespace WebReportMsg {
     [XMLMSG::ProtoContract()]
     [XMLMSG::ProtoClass(1929380944)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterTreeSelectionsNode", Namespace="", IsNullable=false)]    
-    public class ReportFilterTreeSelectionsNode : ProcessingInfoBase {
+    public class ReportFilterTreeSelectionsNode : XmlManagedMsg.ProcessingInfoBase {
         
         private List<ReportFilterItemsNode> ItemsField;
         
@@ -70,7 +70,7 @@ namespace WebReportMsg {
             return classDef;
         }
         
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int fieldIdIdx = (fieldId % 10);
             // Both field ids end in 0, so they share one branch: 3864480 % 10 and 3575610 % 10 are
             // both 0.
@@ -93,7 +93,7 @@ namespace WebReportMsg {
                     return this.typeFieldSpecified;
                 }
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

@@ -9,7 +9,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1929380848)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportIdNameNode", Namespace = "", IsNullable = false)]
-    public class ReportIdNameNode : ProcessingInfoBase
+    public class ReportIdNameNode : XmlManagedMsg.ProcessingInfoBase
     {
         /// <summary>
         /// Starts as an empty string, so name reads "" until assigned.

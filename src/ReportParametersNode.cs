@@ -10,7 +10,7 @@ namespace WebReportMsg {
     [XMLMSG::ProtoContract()]
     [XMLMSG::ProtoClass(1929380972)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportParametersNode", Namespace="", IsNullable=false)]    
-    public class ReportParametersNode : ProcessingInfoBase {
+    public class ReportParametersNode : XmlManagedMsg.ProcessingInfoBase {
         
         private List<ReportParameterCellNode> PC_CellField;
         
@@ -50,7 +50,7 @@ namespace WebReportMsg {
         /// The only id handled here is 10611790, whose last digit is 0; every other id goes to the
         /// base class.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 10611790)) {
@@ -65,7 +65,7 @@ namespace WebReportMsg {
                     return this.PC_CellFieldSpecified;
                 }
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

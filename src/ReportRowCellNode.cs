@@ -10,7 +10,7 @@ namespace WebReportMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1929380846)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportRowCellNode", Namespace = "", IsNullable = false)]
-    public class ReportRowCellNode : ProcessingInfoBase
+    public class ReportRowCellNode : XmlManagedMsg.ProcessingInfoBase
     {
         private int enumeratorIdField;
 

@@ -9,7 +9,7 @@ namespace WebReportMsg {
     [XMLMSG::ProtoContract()]
     [XMLMSG::ProtoClass(1929380851)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportTopNClauseNode", Namespace="", IsNullable=false)]    
-    public class ReportTopNClauseNode : ProcessingInfoBase {
+    public class ReportTopNClauseNode : XmlManagedMsg.ProcessingInfoBase {
         
         private int numberField;
 
@@ -54,7 +54,7 @@ namespace WebReportMsg {
         /// Returns whether the field was specified rather than whether the lookup succeeded, so an
         /// unassigned number yields 0 with false.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last decimal digit of the id picks the branch before the full id is compared;
             // 5823305 % 10 is 5.
             int fieldIdIdx = (fieldId % 10);
@@ -65,7 +65,7 @@ namespace WebReportMsg {
                 }
             }
             // Ids not declared here, or whose last digit is not 5, are resolved by the base class.
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

@@ -15,7 +15,7 @@ namespace WebReportMsg
     [ProtoContract]
     [ProtoClass(1939266793)]
     [XmlRootAttribute("WebReport_StatusMail", Namespace = "", IsNullable = false)]
-    public class StatusMail : WebReportMsg.ProcessingInfoBase
+    public class StatusMail : XmlManagedMsg.ProcessingInfoBase
     {
         /// <summary>
         /// This must equal the value in the ProtoClass attribute above and the one returned by

@@ -9,7 +9,7 @@ namespace WebReportMsg {
     [XMLMSG::ProtoContract()]
     [XMLMSG::ProtoClass(1944178256)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_TimeRange", Namespace="", IsNullable=false)]    
-    public class TimeRange : ProcessingInfoBase {
+    public class TimeRange : XmlManagedMsg.ProcessingInfoBase {
         
         private long startTimeField;
         
@@ -76,7 +76,7 @@ namespace WebReportMsg {
         /// The ids land in different branches by last digit: 1411663 % 10 is 3 and 3369544 % 10 is
         /// 4.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 3)) {
                 if ((fieldId == 1411663)) {
@@ -91,7 +91,7 @@ namespace WebReportMsg {
                     return this.endTimeFieldSpecified;
                 }
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

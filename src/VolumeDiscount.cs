@@ -10,7 +10,7 @@ namespace WebReportMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1932579483)]
     [global::System.Xml.Serialization.XmlRoot("WebReport_VolumeDiscount", Namespace="", IsNullable=false)]
-    public class VolumeDiscount : ProcessingInfoBase {
+    public class VolumeDiscount : XmlManagedMsg.ProcessingInfoBase {
         uint reportTypeField;
 
         bool reportTypeFieldSpecified;

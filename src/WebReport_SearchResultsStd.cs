@@ -1,5 +1,4 @@
 using XmlManagedMsg;
-using XmlManagedMsg.Validators;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
