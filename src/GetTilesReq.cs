@@ -105,7 +105,7 @@ namespace WebReportMsg
         }
 
         /// <summary>
-        /// Held by reference. getFieldValue creates an empty instance here when it is null.
+        /// Held by reference. getFieldValue hands out a new empty instance when it is null.
         /// </summary>
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(1495662)]
@@ -218,13 +218,11 @@ namespace WebReportMsg
             // case matching its last digit, or it will fall through to the base class.
             switch (fieldId % 10)  {
             case 0:
-                // Reading a null message field through this accessor stores a new empty instance
-                // through the property setter. That marks the field as specified, so later reads
-                // and serialization treat it as sent. The returned flag is the value after that
-                // assignment.
+                // A null message field yields a new empty instance with false; the instance is not
+                // stored, so the field stays unset.
                 if (fieldId == 8895950) {
                     if((object)exclusion==null)
-                    exclusion = new TileFilters();
+                    { fieldValue = new TileFilters(); return false; }
                     fieldValue = exclusion;
                     return exclusionFieldSpecified;
                 }
@@ -232,7 +230,7 @@ namespace WebReportMsg
             case 2:
                 if (fieldId == 1495662) {
                     if((object)commcell==null)
-                    commcell = new CvEntitiesMsg.CommCellEntity();
+                    { fieldValue = new CvEntitiesMsg.CommCellEntity(); return false; }
                     fieldValue = commcell;
                     return commcellFieldSpecified;
                 }
@@ -252,7 +250,7 @@ namespace WebReportMsg
             case 8:
                 if (fieldId == 13482268) {
                     if((object)inclusion==null)
-                    inclusion = new TileFilters();
+                    { fieldValue = new TileFilters(); return false; }
                     fieldValue = inclusion;
                     return inclusionFieldSpecified;
                 }
