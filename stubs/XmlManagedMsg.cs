@@ -9,7 +9,6 @@ namespace XmlManagedMsg
     /// Base of every message. Each message overrides these calls for the fields it owns and hands
     /// every other id or name on to the base, which owns none: false, null, -1 or an empty list.
     /// </summary>
-    [Serializable]
     public abstract class ProcessingInfoBase
     {
         public virtual Cdef getClassDef() { return null; }
