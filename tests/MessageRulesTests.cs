@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -43,7 +42,7 @@ namespace WebReportMsg.Tests
             return type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>);
         }
 
-        /// <summary>A value of the property's own type that differs from a fresh message's.</summary>
+        /// <summary>A value of the property's own type; for an enum, its first member.</summary>
         static object Sample(Type type)
         {
             if (type == typeof(string)) return "sample";

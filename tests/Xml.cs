@@ -17,10 +17,5 @@ namespace WebReportMsg.Tests
         {
             return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
         }
-
-        public static T RoundTrip<T>(T msg)
-        {
-            return Read<T>(Write(msg));
-        }
     }
 }
