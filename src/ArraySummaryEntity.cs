@@ -426,8 +426,7 @@ namespace WebReportMsg {
             return base.getNameToFieldId(fieldName); 
         } 
         /// <summary>
-        /// Several descriptors declare INT or LONG while the property is long, and arrayId is UINT.
-        /// Code that reads these descriptors sees the declared type, not the CLR type.
+        /// The long properties are declared LONG, arrayId UINT and arrayName STRING.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) { 
             switch(fieldId%10){ 
@@ -438,17 +437,17 @@ namespace WebReportMsg {
                 break; 
             case 1: 
                 if(fieldId==2901931){ 
-                    return new Fdef("arrayStatus", PrimitiveType.INT, 2901931, false, false); 
+                    return new Fdef("arrayStatus", PrimitiveType.LONG, 2901931, false, false); 
                 } 
                 break; 
             case 3: 
                 if(fieldId==5233173){ 
-                    return new Fdef("volumeCount", PrimitiveType.INT, 5233173, false, false); 
+                    return new Fdef("volumeCount", PrimitiveType.LONG, 5233173, false, false); 
                 } 
                 break; 
             case 4: 
                 if(fieldId==13727754){ 
-                    return new Fdef("lunCount", PrimitiveType.INT, 13727754, false, false); 
+                    return new Fdef("lunCount", PrimitiveType.LONG, 13727754, false, false); 
                 } 
                 if(fieldId==12730014){ 
                     return new Fdef("usedSpaceMB", PrimitiveType.LONG, 12730014, false, false); 
@@ -462,12 +461,12 @@ namespace WebReportMsg {
                     return new Fdef("arrayName", PrimitiveType.STRING, 953476, false, false); 
                 } 
                 if(fieldId==3117906){ 
-                    return new Fdef("jobCount", PrimitiveType.INT, 3117906, false, false); 
+                    return new Fdef("jobCount", PrimitiveType.LONG, 3117906, false, false); 
                 } 
                 break; 
             case 7: 
                 if(fieldId==12500837){ 
-                    return new Fdef("snapCount", PrimitiveType.INT, 12500837, false, false); 
+                    return new Fdef("snapCount", PrimitiveType.LONG, 12500837, false, false); 
                 } 
                 if(fieldId==15958287){ 
                     return new Fdef("freeSpaceMB", PrimitiveType.LONG, 15958287, false, false); 
@@ -482,15 +481,15 @@ namespace WebReportMsg {
         public override System.Collections.Generic.List<Fdef> getAllFields() { 
             System.Collections.Generic.List<Fdef> rtn = base.getAllFields(); 
             rtn.Add(new Fdef("snapSizeMB", PrimitiveType.LONG, 1329600, false, false)); 
-            rtn.Add(new Fdef("arrayStatus", PrimitiveType.INT, 2901931, false, false)); 
+            rtn.Add(new Fdef("arrayStatus", PrimitiveType.LONG, 2901931, false, false)); 
             rtn.Add(new Fdef("arrayName", PrimitiveType.STRING, 953476, false, false)); 
-            rtn.Add(new Fdef("volumeCount", PrimitiveType.INT, 5233173, false, false)); 
-            rtn.Add(new Fdef("snapCount", PrimitiveType.INT, 12500837, false, false)); 
-            rtn.Add(new Fdef("lunCount", PrimitiveType.INT, 13727754, false, false)); 
+            rtn.Add(new Fdef("volumeCount", PrimitiveType.LONG, 5233173, false, false)); 
+            rtn.Add(new Fdef("snapCount", PrimitiveType.LONG, 12500837, false, false)); 
+            rtn.Add(new Fdef("lunCount", PrimitiveType.LONG, 13727754, false, false)); 
             rtn.Add(new Fdef("usedSpaceMB", PrimitiveType.LONG, 12730014, false, false)); 
             rtn.Add(new Fdef("freeSpaceMB", PrimitiveType.LONG, 15958287, false, false)); 
             rtn.Add(new Fdef("arrayId", PrimitiveType.UINT, 3754324, false, false)); 
-            rtn.Add(new Fdef("jobCount", PrimitiveType.INT, 3117906, false, false)); 
+            rtn.Add(new Fdef("jobCount", PrimitiveType.LONG, 3117906, false, false)); 
             return rtn; 
         } 
         /// <summary>

@@ -138,9 +138,7 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// The property is long, but getFieldDef and getAllFields report snapCount as e_int32, so
-        /// callers going by the field definition may expect a narrower type than this property
-        /// holds.
+        /// The property is long, and getFieldDef and getAllFields report snapCount as e_int64.
         /// </summary>
         [XmlAttributeAttribute()]
         [ProtoMember(12500837)]
@@ -158,7 +156,7 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// Like snapCount, jobCount is a long property whose field definition says e_int32.
+        /// Like snapCount, jobCount is a long property whose field definition says e_int64.
         /// </summary>
         [XmlAttributeAttribute()]
         [ProtoMember(3117906)]
@@ -377,11 +375,11 @@ namespace WebReportMsg {
                 if (fieldId == 13949856) // copyName
                 return new Fdef("copyName", PrimitiveType.e_str, Convert.ToUInt32(13949856), false, false) ;
                 if (fieldId == 3117906) // jobCount
-                return new Fdef("jobCount", PrimitiveType.e_int32, Convert.ToUInt32(3117906), false, false) ;
+                return new Fdef("jobCount", PrimitiveType.e_int64, Convert.ToUInt32(3117906), false, false) ;
                 break;
             case 7:
                 if (fieldId == 12500837) // snapCount
-                return new Fdef("snapCount", PrimitiveType.e_int32, Convert.ToUInt32(12500837), false, false) ;
+                return new Fdef("snapCount", PrimitiveType.e_int64, Convert.ToUInt32(12500837), false, false) ;
                 break;
             case 9:
                 if (fieldId == 14151759) // copyType
@@ -402,8 +400,8 @@ namespace WebReportMsg {
             retVal.Add (new Fdef("copyName", PrimitiveType.e_str, Convert.ToUInt32(13949856), false, false));
             retVal.Add (new Fdef("snapSizeMB", PrimitiveType.e_int64, Convert.ToUInt32(1329600), false, false));
             retVal.Add (new Fdef("copyType", PrimitiveType.e_uint32, Convert.ToUInt32(14151759), false, false));
-            retVal.Add (new Fdef("snapCount", PrimitiveType.e_int32, Convert.ToUInt32(12500837), false, false));
-            retVal.Add (new Fdef("jobCount", PrimitiveType.e_int32, Convert.ToUInt32(3117906), false, false));
+            retVal.Add (new Fdef("snapCount", PrimitiveType.e_int64, Convert.ToUInt32(12500837), false, false));
+            retVal.Add (new Fdef("jobCount", PrimitiveType.e_int64, Convert.ToUInt32(3117906), false, false));
             return retVal;
         }
 

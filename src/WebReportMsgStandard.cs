@@ -759,17 +759,17 @@ namespace WebReportMsg
                         return  new Fdef( "entityId", PrimitiveType.TYPE_UINT32, 11829342, false, false);
                     }else
                     if(15690212 == fieldId) {
-                        return  new Fdef( "totalFailedFolders", PrimitiveType.TYPE_INT32, 15690212, false, false);
+                        return  new Fdef( "totalFailedFolders", PrimitiveType.TYPE_INT64, 15690212, false, false);
                     }
                 break;
                 case 3:
                     if(12369203 == fieldId) {
-                        return  new Fdef( "totalFailedObjects", PrimitiveType.TYPE_INT32, 12369203, false, false);
+                        return  new Fdef( "totalFailedObjects", PrimitiveType.TYPE_INT64, 12369203, false, false);
                     }
                 break;
                 case 6:
                     if(8661226 == fieldId) {
-                        return  new Fdef( "totalProtectedObjects", PrimitiveType.TYPE_INT32, 8661226, false, false);
+                        return  new Fdef( "totalProtectedObjects", PrimitiveType.TYPE_INT64, 8661226, false, false);
                     }
                 break;
                 case 9:
@@ -796,10 +796,10 @@ namespace WebReportMsg
             myList.Add( new Fdef( "totalDataWritten", PrimitiveType.TYPE_INT64, 16683049, false, false));;
             myList.Add( new Fdef( "totalJobs", PrimitiveType.TYPE_UINT32, 9628090, false, false));;
             myList.Add( new Fdef( "entityId", PrimitiveType.TYPE_UINT32, 11829342, false, false));;
-            myList.Add( new Fdef( "totalFailedFolders", PrimitiveType.TYPE_INT32, 15690212, false, false));;
+            myList.Add( new Fdef( "totalFailedFolders", PrimitiveType.TYPE_INT64, 15690212, false, false));;
             myList.Add( new Fdef( "totalAppSize", PrimitiveType.TYPE_INT64, 12721630, false, false));;
-            myList.Add( new Fdef( "totalProtectedObjects", PrimitiveType.TYPE_INT32, 8661226, false, false));;
-            myList.Add( new Fdef( "totalFailedObjects", PrimitiveType.TYPE_INT32, 12369203, false, false));;
+            myList.Add( new Fdef( "totalProtectedObjects", PrimitiveType.TYPE_INT64, 8661226, false, false));;
+            myList.Add( new Fdef( "totalFailedObjects", PrimitiveType.TYPE_INT64, 12369203, false, false));;
             return myList;
         }
 

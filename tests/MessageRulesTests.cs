@@ -37,6 +37,11 @@ namespace WebReportMsg.Tests
             return (ProcessingInfoBase)Activator.CreateInstance(type);
         }
 
+        /// <summary>The field kind that each number and bool property type must be described as.</summary>
+        static readonly Dictionary<Type, PrimitiveType> Kinds = new Dictionary<Type, PrimitiveType> {
+            { typeof(bool), PrimitiveType.BOOL }, { typeof(uint), PrimitiveType.UINT },
+            { typeof(int), PrimitiveType.INT }, { typeof(long), PrimitiveType.LONG }, { typeof(float), PrimitiveType.FLOAT } };
+
         static bool IsList(Type type)
         {
             return type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>);
@@ -107,7 +112,9 @@ namespace WebReportMsg.Tests
                 var def = msg.getFieldDef(id);
                 if (def == null || def.name != prop.Name || def.id != id || def.isList != IsList(prop.PropertyType))
                     faults.Add($"{at}: getFieldDef gives {def?.name} {def?.id} list {def?.isList}");
-                int listed = msg.getAllFields().Count(f => f.id == id && f.name == prop.Name);
+                if (def != null && Kinds.TryGetValue(prop.PropertyType, out var kind) && def.type != kind)
+                    faults.Add($"{at}: getFieldDef says {def.type} for a {prop.PropertyType.Name}");
+                int listed = msg.getAllFields().Count(f => f.id == id && f.name == prop.Name && f.type == def?.type);
                 if (listed != 1)
                     faults.Add($"{at}: getAllFields holds it {listed} times");
                 if ((msg.getFieldAttribute(id, AttributeEnum.ProtoMember) as ProtoMember)?.id != id)
