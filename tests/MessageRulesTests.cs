@@ -116,7 +116,7 @@ namespace WebReportMsg.Tests
                     faults.Add($"{at}: getFieldDef says {def.type} for a {prop.PropertyType.Name}");
                 int listed = msg.getAllFields().Count(f => f.id == id && f.name == prop.Name && f.type == def?.type);
                 if (listed != 1)
-                    faults.Add($"{at}: getAllFields holds it {listed} times");
+                    faults.Add($"{at}: getAllFields holds it as {def?.type} {listed} times");
                 if ((msg.getFieldAttribute(id, AttributeEnum.ProtoMember) as ProtoMember)?.id != id)
                     faults.Add($"{at}: getFieldAttribute(ProtoMember)");
                 if (IsList(prop.PropertyType))
