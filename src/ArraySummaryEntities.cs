@@ -120,7 +120,7 @@ namespace WebReportMsg {
             switch(fieldId%10){ 
             case 9: 
                 if(fieldId==11814849){ 
-                    return new Fdef("entities", PrimitiveType.CLASS, 11814849, true, false); 
+                    return new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false); 
                 } 
                 break; 
             } 
@@ -128,7 +128,7 @@ namespace WebReportMsg {
         } 
         public override System.Collections.Generic.List<Fdef> getAllFields() { 
             System.Collections.Generic.List<Fdef> rtn = base.getAllFields(); 
-            rtn.Add(new Fdef("entities", PrimitiveType.CLASS, 11814849, true, false)); 
+            rtn.Add(new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false)); 
             return rtn; 
         } 
         /// <summary>
@@ -140,7 +140,7 @@ namespace WebReportMsg {
             case 9: 
                 if(fieldId==11814849) { 
                     switch(attributeName) { 
-                        case AttributeEnum.ListAttribute: 
+                        case AttributeEnum.List: 
                             return new XmlManagedMsg.ListAttribute("WebReportMsg.ArraySummaryEntity"); 
                         case AttributeEnum.ProtoMember: 
                             return new XmlManagedMsg.ProtoMember(11814849L); 

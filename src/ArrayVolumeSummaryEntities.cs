@@ -73,13 +73,13 @@ namespace WebReportMsg {
         public override Fdef getFieldDef(Int32 fieldId) {
         if(fieldId % 10 == 9) {
             // The first true flag marks this field as a list of messages.
-            if(fieldId == 11814849) return new Fdef("entities", PrimitiveType.PRIM_MESSAGE, 11814849, true, false);
+            if(fieldId == 11814849) return new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false);
         }
         return base.getFieldDef(fieldId);
         }
         public override List<Fdef> getAllFields() {
         List<Fdef> retval = base.getAllFields();
-            retval.Add(new Fdef("entities", PrimitiveType.PRIM_MESSAGE, 11814849, true, false));
+            retval.Add(new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false));
             return retval;
         }
         public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
@@ -87,7 +87,7 @@ namespace WebReportMsg {
                 if(fieldId == 11814849) {
                     switch(attributeName) {
                         case AttributeEnum.List: return new ListAttribute("WebReportMsg.ArrayVolumeSummaryEntity");
-                        case AttributeEnum.Protobuf: return new ProtoMember(11814849);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(11814849);
                         case AttributeEnum.XmlElement: return new XmlElementAttribute("entities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         default: return null;
                         }

@@ -191,30 +191,29 @@ namespace WebReportMsg {
             }
         }
         /// <summary>
-        /// lunCount, snapCount and jobCount are declared as PRIM_LONG, and the space and size
-        /// fields as PRIM_INT64, although all are Int64 properties; the two type tags are kept as
-        /// they stand. The two false flags mark each field as neither a list nor a map.
+        /// lunCount, snapCount, jobCount and the space and size fields are declared as LONG, like
+        /// their Int64 properties. The two false flags mark each field as neither a list nor a map.
         /// </summary>
         public override Fdef getFieldDef(Int32 fieldId) {
         if(fieldId % 10 == 0) {
-            if(fieldId == 1329600) return new Fdef("snapSizeMB", PrimitiveType.PRIM_INT64, 1329600, false, false);
+            if(fieldId == 1329600) return new Fdef("snapSizeMB", PrimitiveType.LONG, 1329600, false, false);
         }
         if(fieldId % 10 == 2) {
-            if(fieldId == 2948942) return new Fdef("arrayVolumeId", PrimitiveType.PRIM_UINT, 2948942, false, false);
-            if(fieldId == 5531662) return new Fdef("hostClientId", PrimitiveType.PRIM_UINT, 5531662, false, false);
+            if(fieldId == 2948942) return new Fdef("arrayVolumeId", PrimitiveType.UINT, 2948942, false, false);
+            if(fieldId == 5531662) return new Fdef("hostClientId", PrimitiveType.UINT, 5531662, false, false);
         }
         if(fieldId % 10 == 4) {
-            if(fieldId == 13727754) return new Fdef("lunCount", PrimitiveType.PRIM_LONG, 13727754, false, false);
-            if(fieldId == 12730014) return new Fdef("usedSpaceMB", PrimitiveType.PRIM_INT64, 12730014, false, false);
-            if(fieldId == 3754324) return new Fdef("arrayId", PrimitiveType.PRIM_UINT, 3754324, false, false);
+            if(fieldId == 13727754) return new Fdef("lunCount", PrimitiveType.LONG, 13727754, false, false);
+            if(fieldId == 12730014) return new Fdef("usedSpaceMB", PrimitiveType.LONG, 12730014, false, false);
+            if(fieldId == 3754324) return new Fdef("arrayId", PrimitiveType.UINT, 3754324, false, false);
         }
         if(fieldId % 10 == 6) {
-            if(fieldId == 15510526) return new Fdef("arrayVolumeName", PrimitiveType.PRIM_STRING, 15510526, false, false);
-            if(fieldId == 3117906) return new Fdef("jobCount", PrimitiveType.PRIM_LONG, 3117906, false, false);
+            if(fieldId == 15510526) return new Fdef("arrayVolumeName", PrimitiveType.STRING, 15510526, false, false);
+            if(fieldId == 3117906) return new Fdef("jobCount", PrimitiveType.LONG, 3117906, false, false);
         }
         if(fieldId % 10 == 7) {
-            if(fieldId == 12500837) return new Fdef("snapCount", PrimitiveType.PRIM_LONG, 12500837, false, false);
-            if(fieldId == 15958287) return new Fdef("freeSpaceMB", PrimitiveType.PRIM_INT64, 15958287, false, false);
+            if(fieldId == 12500837) return new Fdef("snapCount", PrimitiveType.LONG, 12500837, false, false);
+            if(fieldId == 15958287) return new Fdef("freeSpaceMB", PrimitiveType.LONG, 15958287, false, false);
         }
         return base.getFieldDef(fieldId);
         }
@@ -224,28 +223,28 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
         List<Fdef> retval = base.getAllFields();
-            retval.Add(new Fdef("arrayVolumeId", PrimitiveType.PRIM_UINT, 2948942, false, false));
-            retval.Add(new Fdef("arrayVolumeName", PrimitiveType.PRIM_STRING, 15510526, false, false));
-            retval.Add(new Fdef("snapSizeMB", PrimitiveType.PRIM_INT64, 1329600, false, false));
-            retval.Add(new Fdef("hostClientId", PrimitiveType.PRIM_UINT, 5531662, false, false));
-            retval.Add(new Fdef("snapCount", PrimitiveType.PRIM_LONG, 12500837, false, false));
-            retval.Add(new Fdef("lunCount", PrimitiveType.PRIM_LONG, 13727754, false, false));
-            retval.Add(new Fdef("usedSpaceMB", PrimitiveType.PRIM_INT64, 12730014, false, false));
-            retval.Add(new Fdef("freeSpaceMB", PrimitiveType.PRIM_INT64, 15958287, false, false));
-            retval.Add(new Fdef("arrayId", PrimitiveType.PRIM_UINT, 3754324, false, false));
-            retval.Add(new Fdef("jobCount", PrimitiveType.PRIM_LONG, 3117906, false, false));
+            retval.Add(new Fdef("arrayVolumeId", PrimitiveType.UINT, 2948942, false, false));
+            retval.Add(new Fdef("arrayVolumeName", PrimitiveType.STRING, 15510526, false, false));
+            retval.Add(new Fdef("snapSizeMB", PrimitiveType.LONG, 1329600, false, false));
+            retval.Add(new Fdef("hostClientId", PrimitiveType.UINT, 5531662, false, false));
+            retval.Add(new Fdef("snapCount", PrimitiveType.LONG, 12500837, false, false));
+            retval.Add(new Fdef("lunCount", PrimitiveType.LONG, 13727754, false, false));
+            retval.Add(new Fdef("usedSpaceMB", PrimitiveType.LONG, 12730014, false, false));
+            retval.Add(new Fdef("freeSpaceMB", PrimitiveType.LONG, 15958287, false, false));
+            retval.Add(new Fdef("arrayId", PrimitiveType.UINT, 3754324, false, false));
+            retval.Add(new Fdef("jobCount", PrimitiveType.LONG, 3117906, false, false));
             return retval;
         }
         /// <summary>
         /// Rebuilds at run time the attributes declared on each property. Every field answers only
-        /// Protobuf and XmlAttribute; any other attribute kind returns null, not the base class
+        /// ProtoMember and XmlAttribute; any other attribute kind returns null, not the base class
         /// result.
         /// </summary>
         public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {
             if(fieldId % 10 == 0) {
                 if(fieldId == 1329600) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(1329600);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(1329600);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
@@ -254,14 +253,14 @@ namespace WebReportMsg {
             if(fieldId % 10 == 2) {
                 if(fieldId == 2948942) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(2948942);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(2948942);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
                     }
                 if(fieldId == 5531662) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(5531662);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(5531662);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
@@ -270,21 +269,21 @@ namespace WebReportMsg {
             if(fieldId % 10 == 4) {
                 if(fieldId == 13727754) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(13727754);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(13727754);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
                     }
                 if(fieldId == 12730014) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(12730014);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(12730014);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
                     }
                 if(fieldId == 3754324) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(3754324);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(3754324);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
@@ -293,14 +292,14 @@ namespace WebReportMsg {
             if(fieldId % 10 == 6) {
                 if(fieldId == 15510526) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(15510526);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(15510526);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
                     }
                 if(fieldId == 3117906) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(3117906);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(3117906);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
@@ -309,14 +308,14 @@ namespace WebReportMsg {
             if(fieldId % 10 == 7) {
                 if(fieldId == 12500837) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(12500837);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(12500837);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }
                     }
                 if(fieldId == 15958287) {
                     switch(attributeName) {
-                        case AttributeEnum.Protobuf: return new ProtoMember(15958287);
+                        case AttributeEnum.ProtoMember: return new ProtoMember(15958287);
                         case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
                         default: return null;
                         }

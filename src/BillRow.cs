@@ -131,7 +131,7 @@ namespace WebReportMsg {
 				if (fieldId==10724655) {
 					// The value true marks cellValue as a list, which matches the ListAttribute on
 					// the property.
-					return new Fdef("cellValue", (PrimitiveType)13, 10724655, true, false);
+					return new Fdef("cellValue", PrimitiveType.MESSAGE, 10724655, true, false);
 				}
 				break;
 			}
@@ -140,25 +140,25 @@ namespace WebReportMsg {
 		public override List<Fdef> getAllFields() {
 			// Base fields come first, then cellValue.
 			List<Fdef> defList = base.getAllFields();
-			defList.Add(new Fdef("cellValue", (PrimitiveType)13, 10724655, true, false));
+			defList.Add(new Fdef("cellValue", PrimitiveType.MESSAGE, 10724655, true, false));
 			return defList;
 		}
 		/// <summary>
 		/// Returns field attributes. Supported values for attributeName are :
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_CONSTRUCTOR_LIST"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_MEMBER"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_XML_ELEMENT"/>
+		/// <see cref="XmlManagedMsg.AttributeEnum.List"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoMember"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlElement"/>
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch(fieldId % 10) {
 			case 5:
 				if (fieldId==10724655) {
 					switch(attributeName) {
-					case AttributeEnum.MSG_CONSTRUCTOR_LIST:
+					case AttributeEnum.List:
 						return new ListAttribute("WebReportMsg.TableCell");
-					case AttributeEnum.MSG_PROTO_MEMBER:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(10724655);
-					case AttributeEnum.MSG_XML_ELEMENT:
+					case AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("cellValue") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					}
 					return null;
@@ -169,21 +169,21 @@ namespace WebReportMsg {
 		}
 		/// <summary>
 		/// Returns class attributes. Supported values for attributeName are :
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_CONTRACT"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_BASE_CLASS"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_NET_SERIALIZABLE"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_ROOT"/>
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoContract"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoClass"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.Serializable"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlRoot"/>
 		/// </summary>
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			// These values must stay in step with the attributes on the class declaration.
 			switch(attributeName) {
-			case AttributeEnum.MSG_PROTO_CONTRACT:
+			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
-			case AttributeEnum.MSG_PROTO_BASE_CLASS:
+			case AttributeEnum.ProtoClass:
 				return new ProtoClass(1940677683);
-			case AttributeEnum.MSG_NET_SERIALIZABLE:
+			case AttributeEnum.Serializable:
 				return new SerializableAttribute();
-			case AttributeEnum.MSG_ROOT:
+			case AttributeEnum.XmlRoot:
 				return new XmlRootAttribute("WebReport_BillRow") {Namespace="", IsNullable=false };
 			}
 			return null;

@@ -174,14 +174,14 @@ namespace WebReportMsg {
 				if (fieldId==2505331) {
 					// This definition must stay identical to the one in getAllFields, since the
 					// two are built separately.
-					return new Fdef("sectionTitle", (PrimitiveType)(9), 2505331, false, false);
+					return new Fdef("sectionTitle", PrimitiveType.ASCII_STRING, 2505331, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId==2949654) {
 					// The value true marks detailTables as a list, which matches the ListAttribute
 					// on the property.
-					return new Fdef("detailTables", (PrimitiveType)13, 2949654, true, false);
+					return new Fdef("detailTables", PrimitiveType.MESSAGE, 2949654, true, false);
 				}
 				break;
 			}
@@ -190,16 +190,16 @@ namespace WebReportMsg {
 		public override List<Fdef> getAllFields() {
 			// Base fields come first, then this class's fields in declaration order.
 			List<Fdef> defList = base.getAllFields();
-			defList.Add(new Fdef("sectionTitle", (PrimitiveType)(9), 2505331, false, false));
-			defList.Add(new Fdef("detailTables", (PrimitiveType)13, 2949654, true, false));
+			defList.Add(new Fdef("sectionTitle", PrimitiveType.ASCII_STRING, 2505331, false, false));
+			defList.Add(new Fdef("detailTables", PrimitiveType.MESSAGE, 2949654, true, false));
 			return defList;
 		}
 		/// <summary>
 		/// Returns field attributes. Supported values for attributeName are :
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_CONSTRUCTOR_LIST"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_MEMBER"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_XML_ATTRIBUTE"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_XML_ELEMENT"/>
+		/// <see cref="XmlManagedMsg.AttributeEnum.List"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoMember"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlAttribute"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlElement"/>
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch(fieldId % 10) {
@@ -208,9 +208,9 @@ namespace WebReportMsg {
 					// Only attribute kinds that are actually declared on the property are
 					// answered; any other kind gives null and is not passed to the base class.
 					switch(attributeName) {
-					case AttributeEnum.MSG_PROTO_MEMBER:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(2505331);
-					case AttributeEnum.MSG_XML_ATTRIBUTE:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
 					}
 					return null;
@@ -219,11 +219,11 @@ namespace WebReportMsg {
 			case 4:
 				if (fieldId==2949654) {
 					switch(attributeName) {
-					case AttributeEnum.MSG_CONSTRUCTOR_LIST:
+					case AttributeEnum.List:
 						return new ListAttribute("WebReportMsg.BillTable");
-					case AttributeEnum.MSG_PROTO_MEMBER:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(2949654);
-					case AttributeEnum.MSG_XML_ELEMENT:
+					case AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("detailTables") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					}
 					return null;
@@ -234,21 +234,21 @@ namespace WebReportMsg {
 		}
 		/// <summary>
 		/// Returns class attributes. Supported values for attributeName are :
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_CONTRACT"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_BASE_CLASS"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_NET_SERIALIZABLE"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_ROOT"/>
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoContract"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoClass"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.Serializable"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlRoot"/>
 		/// </summary>
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			// These values must stay in step with the attributes on the class declaration.
 			switch(attributeName) {
-			case AttributeEnum.MSG_PROTO_CONTRACT:
+			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
-			case AttributeEnum.MSG_PROTO_BASE_CLASS:
+			case AttributeEnum.ProtoClass:
 				return new ProtoClass(1942963061);
-			case AttributeEnum.MSG_NET_SERIALIZABLE:
+			case AttributeEnum.Serializable:
 				return new SerializableAttribute();
-			case AttributeEnum.MSG_ROOT:
+			case AttributeEnum.XmlRoot:
 				return new XmlRootAttribute("WebReport_BillSections") {Namespace="", IsNullable=false };
 			}
 			return null;

@@ -199,17 +199,17 @@ namespace WebReportMsg {
 			switch(fieldId % 10) {
 			case 0:
 				if (fieldId==9708120) {
-					return new Fdef("title", (PrimitiveType)(9), 9708120, false, false);
+					return new Fdef("title", PrimitiveType.ASCII_STRING, 9708120, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId==10061784) {
 					// The value false means tableHeaders holds a single message, not a list. Only
 					// tableData carries true.
-					return new Fdef("tableHeaders", (PrimitiveType)13, 10061784, false, false);
+					return new Fdef("tableHeaders", PrimitiveType.MESSAGE, 10061784, false, false);
 				}
 				if (fieldId==7473304) {
-					return new Fdef("tableData", (PrimitiveType)13, 7473304, true, false);
+					return new Fdef("tableData", PrimitiveType.MESSAGE, 7473304, true, false);
 				}
 				break;
 			}
@@ -219,26 +219,26 @@ namespace WebReportMsg {
 			// Base fields come first, then title, tableHeaders and tableData in that order, which
 			// differs from the declaration order.
 			List<Fdef> defList = base.getAllFields();
-			defList.Add(new Fdef("title", (PrimitiveType)(9), 9708120, false, false));
-			defList.Add(new Fdef("tableHeaders", (PrimitiveType)13, 10061784, false, false));
-			defList.Add(new Fdef("tableData", (PrimitiveType)13, 7473304, true, false));
+			defList.Add(new Fdef("title", PrimitiveType.ASCII_STRING, 9708120, false, false));
+			defList.Add(new Fdef("tableHeaders", PrimitiveType.MESSAGE, 10061784, false, false));
+			defList.Add(new Fdef("tableData", PrimitiveType.MESSAGE, 7473304, true, false));
 			return defList;
 		}
 		/// <summary>
 		/// Returns field attributes. Supported values for attributeName are :
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_CONSTRUCTOR_LIST"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_MEMBER"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_XML_ATTRIBUTE"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_XML_ELEMENT"/>
+		/// <see cref="XmlManagedMsg.AttributeEnum.List"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoMember"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlAttribute"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlElement"/>
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch(fieldId % 10) {
 			case 0:
 				if (fieldId==9708120) {
 					switch(attributeName) {
-					case AttributeEnum.MSG_PROTO_MEMBER:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(9708120);
-					case AttributeEnum.MSG_XML_ATTRIBUTE:
+					case AttributeEnum.XmlAttribute:
 						return new XmlAttributeAttribute();
 					}
 					return null;
@@ -247,9 +247,9 @@ namespace WebReportMsg {
 			case 4:
 				if (fieldId==10061784) {
 					switch(attributeName) {
-					case AttributeEnum.MSG_PROTO_MEMBER:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(10061784);
-					case AttributeEnum.MSG_XML_ELEMENT:
+					case AttributeEnum.XmlElement:
 						// No element name is given here, so XML serialization uses the property
 						// name, as the attribute on the property does.
 						return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -258,11 +258,11 @@ namespace WebReportMsg {
 				}
 				if (fieldId==7473304) {
 					switch(attributeName) {
-					case AttributeEnum.MSG_CONSTRUCTOR_LIST:
+					case AttributeEnum.List:
 						return new ListAttribute("WebReportMsg.BillRow");
-					case AttributeEnum.MSG_PROTO_MEMBER:
+					case AttributeEnum.ProtoMember:
 						return new ProtoMember(7473304);
-					case AttributeEnum.MSG_XML_ELEMENT:
+					case AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("tableData") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					}
 					return null;
@@ -273,21 +273,21 @@ namespace WebReportMsg {
 		}
 		/// <summary>
 		/// Returns class attributes. Supported values for attributeName are :
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_CONTRACT"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_PROTO_BASE_CLASS"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_NET_SERIALIZABLE"/>,
-		/// <see cref="XmlManagedMsg.AttributeEnum.MSG_ROOT"/>
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoContract"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.ProtoClass"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.Serializable"/>,
+		/// <see cref="XmlManagedMsg.AttributeEnum.XmlRoot"/>
 		/// </summary>
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			// These values must stay in step with the attributes on the class declaration.
 			switch(attributeName) {
-			case AttributeEnum.MSG_PROTO_CONTRACT:
+			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
-			case AttributeEnum.MSG_PROTO_BASE_CLASS:
+			case AttributeEnum.ProtoClass:
 				return new ProtoClass(1933161447);
-			case AttributeEnum.MSG_NET_SERIALIZABLE:
+			case AttributeEnum.Serializable:
 				return new SerializableAttribute();
-			case AttributeEnum.MSG_ROOT:
+			case AttributeEnum.XmlRoot:
 				return new XmlRootAttribute("WebReport_BillTable") {Namespace="", IsNullable=false };
 			}
 			return null;

@@ -814,21 +814,21 @@ namespace WebReportMsg
                     {
                         // The same definitions are built again in getAllFields. Any change here
                         // must be made in both places.
-                        return new XmlManagedMsg.Fdef("summaryTables3", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 15448040, true, false);
+                        return new XmlManagedMsg.Fdef("summaryTables3", XmlManagedMsg.PrimitiveType.MESSAGE, 15448040, true, false);
                     }
                     break;
 
                 case 1:
                     if (fieldId == 9698731)
                     {
-                        return new XmlManagedMsg.Fdef("summaryTables", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 9698731, true, false);
+                        return new XmlManagedMsg.Fdef("summaryTables", XmlManagedMsg.PrimitiveType.MESSAGE, 9698731, true, false);
                     }
                     break;
 
                 case 3:
                     if (fieldId == 6778693)
                     {
-                        return new XmlManagedMsg.Fdef("header2", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 6778693, false, false);
+                        return new XmlManagedMsg.Fdef("header2", XmlManagedMsg.PrimitiveType.MESSAGE, 6778693, false, false);
                     }
                     if (fieldId == 13610963)
                     {
@@ -839,7 +839,7 @@ namespace WebReportMsg
                 case 4:
                     if (fieldId == 6778694)
                     {
-                        return new XmlManagedMsg.Fdef("header3", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 6778694, false, false);
+                        return new XmlManagedMsg.Fdef("header3", XmlManagedMsg.PrimitiveType.MESSAGE, 6778694, false, false);
                     }
                     if (fieldId == 7961904)
                     {
@@ -857,29 +857,29 @@ namespace WebReportMsg
                 case 7:
                     if (fieldId == 7994237)
                     {
-                        return new XmlManagedMsg.Fdef("billSections2", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 7994237, true, false);
+                        return new XmlManagedMsg.Fdef("billSections2", XmlManagedMsg.PrimitiveType.MESSAGE, 7994237, true, false);
                     }
                     if (fieldId == 257877)
                     {
-                        return new XmlManagedMsg.Fdef("billSections", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 257877, true, false);
+                        return new XmlManagedMsg.Fdef("billSections", XmlManagedMsg.PrimitiveType.MESSAGE, 257877, true, false);
                     }
                     break;
 
                 case 8:
                     if (fieldId == 7994238)
                     {
-                        return new XmlManagedMsg.Fdef("billSections3", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 7994238, true, false);
+                        return new XmlManagedMsg.Fdef("billSections3", XmlManagedMsg.PrimitiveType.MESSAGE, 7994238, true, false);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 3465869)
                     {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 3465869, false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.MESSAGE, 3465869, false, false);
                     }
                     if (fieldId == 15448039)
                     {
-                        return new XmlManagedMsg.Fdef("summaryTables2", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 15448039, true, false);
+                        return new XmlManagedMsg.Fdef("summaryTables2", XmlManagedMsg.PrimitiveType.MESSAGE, 15448039, true, false);
                     }
                     break;
             }
@@ -897,15 +897,15 @@ namespace WebReportMsg
             flist.Add(new XmlManagedMsg.Fdef("quarterAmountDue", XmlManagedMsg.PrimitiveType.STRING, 7961904, false, false));
             flist.Add(new XmlManagedMsg.Fdef("quarterBillCycle", XmlManagedMsg.PrimitiveType.STRING, 13610963, false, false));
             flist.Add(new XmlManagedMsg.Fdef("useAsPO", XmlManagedMsg.PrimitiveType.STRING, 2420696, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("header3", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 6778694, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("header2", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 6778693, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("summaryTables3", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 15448040, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("billSections2", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 7994237, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("billSections", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 257877, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("billSections3", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 7994238, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("summaryTables", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 9698731, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 3465869, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("summaryTables2", XmlManagedMsg.PrimitiveType.TYPEINSTANCE, 15448039, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("header3", XmlManagedMsg.PrimitiveType.MESSAGE, 6778694, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("header2", XmlManagedMsg.PrimitiveType.MESSAGE, 6778693, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("summaryTables3", XmlManagedMsg.PrimitiveType.MESSAGE, 15448040, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("billSections2", XmlManagedMsg.PrimitiveType.MESSAGE, 7994237, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("billSections", XmlManagedMsg.PrimitiveType.MESSAGE, 257877, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("billSections3", XmlManagedMsg.PrimitiveType.MESSAGE, 7994238, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("summaryTables", XmlManagedMsg.PrimitiveType.MESSAGE, 9698731, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.MESSAGE, 3465869, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("summaryTables2", XmlManagedMsg.PrimitiveType.MESSAGE, 15448039, true, false));
             return flist;
         }
 
@@ -921,13 +921,13 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillTable");
 
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("summaryTables3") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -939,13 +939,13 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillTable");
 
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("summaryTables") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -957,10 +957,10 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // This XmlElementAttribute has no name, so the element name
                                 // defaults to the property name, just as with the header2
                                 // property.
@@ -972,10 +972,10 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 // The string fields are written as XML attributes of the root
                                 // element, not as child elements. That is why they carry no
                                 // ListAttribute or element name.
@@ -990,10 +990,10 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -1002,10 +1002,10 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -1017,10 +1017,10 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -1032,13 +1032,13 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillSections");
 
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("billSections2") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -1047,13 +1047,13 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillSections");
 
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("billSections") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -1065,13 +1065,13 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillSections");
 
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("billSections3") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -1083,10 +1083,10 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -1095,13 +1095,13 @@ namespace WebReportMsg
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillTable");
 
-                            case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)fieldId);
 
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("summaryTables2") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -1116,16 +1116,16 @@ namespace WebReportMsg
             // Any other attribute kind returns null without asking the base class.
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
 
-                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1944642763);
 
-                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // This must match the XmlRoot declared on the class, or descriptions and
                     // serialization will disagree.
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_BillingResp") { Namespace = "", IsNullable = false };

@@ -338,29 +338,29 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
         switch (fieldId % 10) {
             case 0:
                 if (fieldId == 8301510) {
-                    return new Fdef("serviceProvider",(PrimitiveType)8,8301510,false, false) ;
+                    return new Fdef("serviceProvider",PrimitiveType.STRING,8301510,false, false) ;
                 }
                 break;
             case 2:
                 if (fieldId == 2744472) {
-                    return new Fdef("minimumFee",(PrimitiveType)6,2744472,false, false) ;
+                    return new Fdef("minimumFee",PrimitiveType.FLOAT,2744472,false, false) ;
                 }
                 break;
             case 6:
                 if (fieldId == 8215546) {
-                    return new Fdef("groupId",(PrimitiveType)2,8215546,false, false) ;
+                    return new Fdef("groupId",PrimitiveType.UINT,8215546,false, false) ;
                 } else if (fieldId == 2420696) {
-                    return new Fdef("useAsPO",(PrimitiveType)8,2420696,false, false) ;
+                    return new Fdef("useAsPO",PrimitiveType.STRING,2420696,false, false) ;
                 }
                 break;
             case 7:
                 if (fieldId == 4976657) {
-                    return new Fdef("currency",(PrimitiveType)8,4976657,false, false) ;
+                    return new Fdef("currency",PrimitiveType.STRING,4976657,false, false) ;
                 }
                 break;
             case 9:
                 if (fieldId == 10345259) {
-                    return new Fdef("billingCycle",(PrimitiveType)8,10345259,false, false) ;
+                    return new Fdef("billingCycle",PrimitiveType.STRING,10345259,false, false) ;
                 }
                 break;
         }
@@ -373,17 +373,17 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-        fields.Add(new Fdef("minimumFee",(PrimitiveType)6,2744472,false, false));
-        fields.Add(new Fdef("billingCycle",(PrimitiveType)8,10345259,false, false));
-        fields.Add(new Fdef("groupId",(PrimitiveType)2,8215546,false, false));
-        fields.Add(new Fdef("serviceProvider",(PrimitiveType)8,8301510,false, false));
-        fields.Add(new Fdef("currency",(PrimitiveType)8,4976657,false, false));
-        fields.Add(new Fdef("useAsPO",(PrimitiveType)8,2420696,false, false));
+        fields.Add(new Fdef("minimumFee",PrimitiveType.FLOAT,2744472,false, false));
+        fields.Add(new Fdef("billingCycle",PrimitiveType.STRING,10345259,false, false));
+        fields.Add(new Fdef("groupId",PrimitiveType.UINT,8215546,false, false));
+        fields.Add(new Fdef("serviceProvider",PrimitiveType.STRING,8301510,false, false));
+        fields.Add(new Fdef("currency",PrimitiveType.STRING,4976657,false, false));
+        fields.Add(new Fdef("useAsPO",PrimitiveType.STRING,2420696,false, false));
         return fields;
     }
 
     /// <summary>
-    /// Only ProtoMember and XmlAttributeAttribute are described for these fields. Any other
+    /// Only ProtoMember and XmlAttribute are described for these fields. Any other
     /// attribute kind returns null for a known id instead of asking the base class.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -392,7 +392,7 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
                 if (fieldId == 8301510) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(8301510);
-                    } else if (attributeName == AttributeEnum.XmlAttributeAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -402,7 +402,7 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
                 if (fieldId == 2744472) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(2744472);
-                    } else if (attributeName == AttributeEnum.XmlAttributeAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -412,7 +412,7 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
                 if (fieldId == 8215546) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(8215546);
-                    } else if (attributeName == AttributeEnum.XmlAttributeAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -420,7 +420,7 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
                 if (fieldId == 2420696) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(2420696);
-                    } else if (attributeName == AttributeEnum.XmlAttributeAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -430,7 +430,7 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
                 if (fieldId == 4976657) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(4976657);
-                    } else if (attributeName == AttributeEnum.XmlAttributeAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -440,7 +440,7 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
                 if (fieldId == 10345259) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(10345259);
-                    } else if (attributeName == AttributeEnum.XmlAttributeAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -461,9 +461,9 @@ public class BillingServiceProviderAssociation : ProcessingInfoBase
             case AttributeEnum.ProtoClass:
                 //return a new instance every time
                 return new ProtoClass(1934601110);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_BillingServiceProviderAssociation"){ Namespace = "",IsNullable = false};
             default:
                 return null;
@@ -625,12 +625,12 @@ public class BillingServiceProviderAssociationResp : ProcessingInfoBase
         switch (fieldId % 10) {
             case 1:
                 if (fieldId == 3242771) {
-                    return new Fdef("item",(PrimitiveType)13,3242771,false, false) ;
+                    return new Fdef("item",PrimitiveType.MESSAGE,3242771,false, false) ;
                 }
                 break;
             case 7:
                 if (fieldId == 108417) {
-                    return new Fdef("msg",(PrimitiveType)13,108417,false, false) ;
+                    return new Fdef("msg",PrimitiveType.MESSAGE,108417,false, false) ;
                 }
                 break;
         }
@@ -639,8 +639,8 @@ public class BillingServiceProviderAssociationResp : ProcessingInfoBase
 
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-        fields.Add(new Fdef("msg",(PrimitiveType)13,108417,false, false));
-        fields.Add(new Fdef("item",(PrimitiveType)13,3242771,false, false));
+        fields.Add(new Fdef("msg",PrimitiveType.MESSAGE,108417,false, false));
+        fields.Add(new Fdef("item",PrimitiveType.MESSAGE,3242771,false, false));
         return fields;
     }
 
@@ -650,7 +650,7 @@ public class BillingServiceProviderAssociationResp : ProcessingInfoBase
                 if (fieldId == 3242771) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(3242771);
-                    } else if (attributeName == AttributeEnum.XmlElementAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     return null;
@@ -660,7 +660,7 @@ public class BillingServiceProviderAssociationResp : ProcessingInfoBase
                 if (fieldId == 108417) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(108417);
-                    } else if (attributeName == AttributeEnum.XmlElementAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     return null;
@@ -677,9 +677,9 @@ public class BillingServiceProviderAssociationResp : ProcessingInfoBase
             case AttributeEnum.ProtoClass:
                 //return a new instance every time
                 return new ProtoClass(1944764550);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_BillingServiceProviderAssociationResp"){ Namespace = "",IsNullable = false};
             default:
                 return null;
@@ -858,12 +858,12 @@ public class BillingServiceProviderAssociationListResp : ProcessingInfoBase
                 if (fieldId == 16639936) {
                     // The true flag marks items as a repeated field. getAllFields must use the
                     // same flag.
-                    return new Fdef("items",(PrimitiveType)13,16639936, true, false) ;
+                    return new Fdef("items",PrimitiveType.MESSAGE,16639936, true, false) ;
                 }
                 break;
             case 7:
                 if (fieldId == 108417) {
-                    return new Fdef("msg",(PrimitiveType)13,108417,false, false) ;
+                    return new Fdef("msg",PrimitiveType.MESSAGE,108417,false, false) ;
                 }
                 break;
         }
@@ -872,8 +872,8 @@ public class BillingServiceProviderAssociationListResp : ProcessingInfoBase
 
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-        fields.Add(new Fdef("msg",(PrimitiveType)13,108417,false, false));
-        fields.Add(new Fdef("items",(PrimitiveType)13,16639936, true, false));
+        fields.Add(new Fdef("msg",PrimitiveType.MESSAGE,108417,false, false));
+        fields.Add(new Fdef("items",PrimitiveType.MESSAGE,16639936, true, false));
         return fields;
     }
 
@@ -881,11 +881,11 @@ public class BillingServiceProviderAssociationListResp : ProcessingInfoBase
         switch (fieldId % 10) {
             case 6:
                 if (fieldId == 16639936) {
-                    if (attributeName == AttributeEnum.ListAttribute) {
+                    if (attributeName == AttributeEnum.List) {
                         return new XmlManagedMsg.ListAttribute("WebReportMsg.BillingServiceProviderAssociation");
                     } else if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(16639936);
-                    } else if (attributeName == AttributeEnum.XmlElementAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute("items"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     return null;
@@ -895,7 +895,7 @@ public class BillingServiceProviderAssociationListResp : ProcessingInfoBase
                 if (fieldId == 108417) {
                     if (attributeName == AttributeEnum.ProtoMember) {
                         return new ProtoMember(108417);
-                    } else if (attributeName == AttributeEnum.XmlElementAttribute) {
+                    } else if (attributeName == AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     return null;
@@ -912,9 +912,9 @@ public class BillingServiceProviderAssociationListResp : ProcessingInfoBase
             case AttributeEnum.ProtoClass:
                 //return a new instance every time
                 return new ProtoClass(1939610436);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_BillingServiceProviderAssociationListResp"){ Namespace = "",IsNullable = false};
             default:
                 return null;

@@ -199,13 +199,13 @@ namespace WebReportMsg {
                 case 2622298:
                     // Only the enum field passes true as the last argument; the string fields pass
                     // false.
-                    return new Fdef("Type", PrimitiveType.Enum, 2622298, false, true);
+                    return new Fdef("Type", PrimitiveType.ENUM, 2622298, false, true);
                     break;
                 case 15715417:
-                    return new Fdef("Content", PrimitiveType.String, 15715417, false, false);
+                    return new Fdef("Content", PrimitiveType.STRING, 15715417, false, false);
                     break;
                 case 7529644:
-                    return new Fdef("uniqueID", PrimitiveType.String, 7529644, false, false);
+                    return new Fdef("uniqueID", PrimitiveType.STRING, 7529644, false, false);
                     break;
                 default:
                     return base.getFieldDef(fieldId);
@@ -218,9 +218,9 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new Fdef("Type", PrimitiveType.Enum, 2622298, false, true));
-            fdefList.Add(new Fdef("Content", PrimitiveType.String, 15715417, false, false));
-            fdefList.Add(new Fdef("uniqueID", PrimitiveType.String, 7529644, false, false));
+            fdefList.Add(new Fdef("Type", PrimitiveType.ENUM, 2622298, false, true));
+            fdefList.Add(new Fdef("Content", PrimitiveType.STRING, 15715417, false, false));
+            fdefList.Add(new Fdef("uniqueID", PrimitiveType.STRING, 7529644, false, false));
             return fdefList;
         }
 
@@ -237,7 +237,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(2622298);
                             break;
-                        case AttributeEnum.XmlAttributeAttribute:
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             break;
                         default:
@@ -251,7 +251,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(15715417);
                             break;
-                        case AttributeEnum.XmlAttributeAttribute:
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             break;
                         default:
@@ -265,7 +265,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(7529644);
                             break;
-                        case AttributeEnum.XmlAttributeAttribute:
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             break;
                         default:
@@ -293,7 +293,7 @@ namespace WebReportMsg {
                 case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                     break;
-                case AttributeEnum.XmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_CVMetricMessage") { Namespace="", IsNullable=false };
                     break;
                 default:

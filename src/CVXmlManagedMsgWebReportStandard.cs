@@ -336,25 +336,25 @@ namespace WebReportMsg
             case 2 :
                 switch(fieldId) {
                 case 1495662:
-                    return new Fdef("commcell", PrimitiveType.MSG_FIELD, 1495662, false,false);
+                    return new Fdef("commcell", PrimitiveType.MESSAGE, 1495662, false,false);
                 }
                 break;
             case 5 :
                 switch(fieldId) {
                 case 3178685:
-                    return new Fdef("good", PrimitiveType.INT_32, 3178685, false,false);
+                    return new Fdef("good", PrimitiveType.INT, 3178685, false,false);
                 }
                 break;
             case 6 :
                 switch(fieldId) {
                 case 372636:
-                    return new Fdef("warning", PrimitiveType.INT_32, 372636, false,false);
+                    return new Fdef("warning", PrimitiveType.INT, 372636, false,false);
                 }
                 break;
             case 8 :
                 switch(fieldId) {
                 case 3237038:
-                    return new Fdef("info", PrimitiveType.INT_32, 3237038, false,false);
+                    return new Fdef("info", PrimitiveType.INT, 3237038, false,false);
                 }
                 break;
             case 9 :
@@ -362,9 +362,9 @@ namespace WebReportMsg
                 case 9700229:
                     // The fourth argument is true only for the list-typed fields in these classes,
                     // tiles and searchServer.
-                    return new Fdef("tiles", PrimitiveType.MSG_FIELD, 9700229, true,false);
+                    return new Fdef("tiles", PrimitiveType.MESSAGE, 9700229, true,false);
                 case 5994399:
-                    return new Fdef("critical", PrimitiveType.INT_32, 5994399, false,false);
+                    return new Fdef("critical", PrimitiveType.INT, 5994399, false,false);
                 }
                 break;
             }
@@ -376,12 +376,12 @@ namespace WebReportMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> protoDef = base.getAllFields();
-            protoDef.Add( new Fdef("critical", PrimitiveType.INT_32, 5994399, false,false));
-            protoDef.Add( new Fdef("warning", PrimitiveType.INT_32, 372636, false,false));
-            protoDef.Add( new Fdef("good", PrimitiveType.INT_32, 3178685, false,false));
-            protoDef.Add( new Fdef("info", PrimitiveType.INT_32, 3237038, false,false));
-            protoDef.Add( new Fdef("tiles", PrimitiveType.MSG_FIELD, 9700229, true,false));
-            protoDef.Add( new Fdef("commcell", PrimitiveType.MSG_FIELD, 1495662, false,false));
+            protoDef.Add( new Fdef("critical", PrimitiveType.INT, 5994399, false,false));
+            protoDef.Add( new Fdef("warning", PrimitiveType.INT, 372636, false,false));
+            protoDef.Add( new Fdef("good", PrimitiveType.INT, 3178685, false,false));
+            protoDef.Add( new Fdef("info", PrimitiveType.INT, 3237038, false,false));
+            protoDef.Add( new Fdef("tiles", PrimitiveType.MESSAGE, 9700229, true,false));
+            protoDef.Add( new Fdef("commcell", PrimitiveType.MESSAGE, 1495662, false,false));
             return protoDef;
         }
         /// <summary>
@@ -396,7 +396,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(1495662);
-                    case AttributeEnum.XmlElementAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     // An attribute kind that the property does not carry yields null here, not the
@@ -410,7 +410,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(3178685);
-                    case AttributeEnum.XmlAttributeAttribute:
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     }
                     return null;
@@ -422,7 +422,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(372636);
-                    case AttributeEnum.XmlAttributeAttribute:
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     }
                     return null;
@@ -434,7 +434,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(3237038);
-                    case AttributeEnum.XmlAttributeAttribute:
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     }
                     return null;
@@ -444,11 +444,11 @@ namespace WebReportMsg
                 switch(fieldId) {
                 case 9700229:
                     switch(attributeName) {
-                    case AttributeEnum.ListAttribute:
+                    case AttributeEnum.List:
                         return new ListAttribute("WebReportMsg.TileInfo");
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(9700229);
-                    case AttributeEnum.XmlElementAttribute:
+                    case AttributeEnum.XmlElement:
                         // The explicit element name "tiles" matches the XmlElement on the
                         // property, so each list item is written as its own repeated <tiles>
                         // element with no wrapper.
@@ -459,7 +459,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(5994399);
-                    case AttributeEnum.XmlAttributeAttribute:
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     }
                     return null;
@@ -479,9 +479,9 @@ namespace WebReportMsg
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(1938574943);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 // The XML root is "WebReport_GetTilesResp", not the class name. XML parsers depend
                 // on this exact string.
                 return new XmlRootAttribute("WebReport_GetTilesResp"){Namespace = "", IsNullable=false};
@@ -599,7 +599,7 @@ namespace WebReportMsg
             case 5 :
                 switch(fieldId) {
                 case 1280985:
-                    return new Fdef("includeAll", PrimitiveType.BOOL_FIELD, 1280985, false,false);
+                    return new Fdef("includeAll", PrimitiveType.BOOL, 1280985, false,false);
                 }
                 break;
             }
@@ -607,7 +607,7 @@ namespace WebReportMsg
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> protoDef = base.getAllFields();
-            protoDef.Add( new Fdef("includeAll", PrimitiveType.BOOL_FIELD, 1280985, false,false));
+            protoDef.Add( new Fdef("includeAll", PrimitiveType.BOOL, 1280985, false,false));
             return protoDef;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -618,9 +618,9 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(1280985);
-                    case AttributeEnum.XmlAttributeAttribute:
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
-                    case AttributeEnum.DefaultValueAttribute:
+                    case AttributeEnum.DefaultValue:
                         // The default reported here must stay equal to the initializer on
                         // includeAll.
                         return new DefaultValueAttribute(){defaultValue=true};
@@ -638,9 +638,9 @@ namespace WebReportMsg
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(1938587759);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 return new XmlRootAttribute("WebReport_GetSearchServerInfoReq"){Namespace = "", IsNullable=false};
             }
             return null;
@@ -790,13 +790,13 @@ namespace WebReportMsg
             case 1 :
                 switch(fieldId) {
                 case 12425701:
-                    return new Fdef("isSelected", PrimitiveType.BOOL_FIELD, 12425701, false,false);
+                    return new Fdef("isSelected", PrimitiveType.BOOL, 12425701, false,false);
                 }
                 break;
             case 9 :
                 switch(fieldId) {
                 case 1242059:
-                    return new Fdef("client", PrimitiveType.MSG_FIELD, 1242059, false,false);
+                    return new Fdef("client", PrimitiveType.MESSAGE, 1242059, false,false);
                 }
                 break;
             }
@@ -804,8 +804,8 @@ namespace WebReportMsg
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> protoDef = base.getAllFields();
-            protoDef.Add( new Fdef("isSelected", PrimitiveType.BOOL_FIELD, 12425701, false,false));
-            protoDef.Add( new Fdef("client", PrimitiveType.MSG_FIELD, 1242059, false,false));
+            protoDef.Add( new Fdef("isSelected", PrimitiveType.BOOL, 12425701, false,false));
+            protoDef.Add( new Fdef("client", PrimitiveType.MESSAGE, 1242059, false,false));
             return protoDef;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -816,7 +816,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(12425701);
-                    case AttributeEnum.XmlAttributeAttribute:
+                    case AttributeEnum.XmlAttribute:
                         return new XmlAttributeAttribute();
                     }
                     return null;
@@ -828,7 +828,7 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(1242059);
-                    case AttributeEnum.XmlElementAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     return null;
@@ -844,9 +844,9 @@ namespace WebReportMsg
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(1943093881);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 return new XmlRootAttribute("WebReport_SearchServerInfo"){Namespace = "", IsNullable=false};
             }
             return null;
@@ -1001,9 +1001,9 @@ namespace WebReportMsg
             case 7 :
                 switch(fieldId) {
                 case 108417:
-                    return new Fdef("msg", PrimitiveType.MSG_FIELD, 108417, false,false);
+                    return new Fdef("msg", PrimitiveType.MESSAGE, 108417, false,false);
                 case 5808907:
-                    return new Fdef("searchServer", PrimitiveType.MSG_FIELD, 5808907, true,false);
+                    return new Fdef("searchServer", PrimitiveType.MESSAGE, 5808907, true,false);
                 }
                 break;
             }
@@ -1011,8 +1011,8 @@ namespace WebReportMsg
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> protoDef = base.getAllFields();
-            protoDef.Add( new Fdef("msg", PrimitiveType.MSG_FIELD, 108417, false,false));
-            protoDef.Add( new Fdef("searchServer", PrimitiveType.MSG_FIELD, 5808907, true,false));
+            protoDef.Add( new Fdef("msg", PrimitiveType.MESSAGE, 108417, false,false));
+            protoDef.Add( new Fdef("searchServer", PrimitiveType.MESSAGE, 5808907, true,false));
             return protoDef;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -1023,17 +1023,17 @@ namespace WebReportMsg
                     switch(attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(108417);
-                    case AttributeEnum.XmlElementAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
                     return null;
                 case 5808907:
                     switch(attributeName) {
-                    case AttributeEnum.ListAttribute:
+                    case AttributeEnum.List:
                         return new ListAttribute("WebReportMsg.SearchServerInfo");
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(5808907);
-                    case AttributeEnum.XmlElementAttribute:
+                    case AttributeEnum.XmlElement:
                         // "searchServer" is the element name for each list item, written as
                         // repeated siblings with no wrapper element.
                         return new XmlElementAttribute("searchServer"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1051,9 +1051,9 @@ namespace WebReportMsg
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:
                 return new ProtoClass(1929612831);
-            case AttributeEnum.SerializableAttribute:
+            case AttributeEnum.Serializable:
                 return new SerializableAttribute();
-            case AttributeEnum.XmlRootAttribute:
+            case AttributeEnum.XmlRoot:
                 // The XML root name carries the "WebReport_" prefix, which differs from the class
                 // name. Serialized documents must use this exact string.
                 return new XmlRootAttribute("WebReport_GetSearchServerInfoResp"){Namespace = "", IsNullable=false};

@@ -219,12 +219,12 @@ namespace WebReportMsg
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId) == 4441781) {
-                        return new Fdef("service", PrimitiveType.TStruct, 4441781, false, false);
+                        return new Fdef("service", PrimitiveType.MESSAGE, 4441781, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId) == 5343054) {
-                        return new Fdef("order", PrimitiveType.TInt, 5343054, false, false);
+                        return new Fdef("order", PrimitiveType.INT, 5343054, false, false);
                     }
                     break;
             }
@@ -238,8 +238,8 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> parentFields = base.getAllFields();
-            parentFields.Add(new Fdef("order", PrimitiveType.TInt, 5343054, false, false));
-            parentFields.Add(new Fdef("service", PrimitiveType.TStruct, 4441781, false, false));
+            parentFields.Add(new Fdef("order", PrimitiveType.INT, 5343054, false, false));
+            parentFields.Add(new Fdef("service", PrimitiveType.MESSAGE, 4441781, false, false));
             return parentFields;
         }
 
@@ -575,22 +575,22 @@ namespace WebReportMsg
             switch (fieldId % 10) {
                 case 5:
                     if ((fieldId) == 1651625) {
-                        return new Fdef("tempLocation", PrimitiveType.TString, 1651625, false, false);
+                        return new Fdef("tempLocation", PrimitiveType.STRING, 1651625, false, false);
                     }
                     if ((fieldId) == 14820935) {
                         // The fourth argument, true, marks this field as repeated; every other
                         // field in this file passes false.
-                        return new Fdef("availableServices", PrimitiveType.TStruct, 14820935, true, false);
+                        return new Fdef("availableServices", PrimitiveType.MESSAGE, 14820935, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId) == 8640928) {
-                        return new Fdef("scriptLocation", PrimitiveType.TString, 8640928, false, false);
+                        return new Fdef("scriptLocation", PrimitiveType.STRING, 8640928, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId) == 4878649) {
-                        return new Fdef("smtpServer", PrimitiveType.TString, 4878649, false, false);
+                        return new Fdef("smtpServer", PrimitiveType.STRING, 4878649, false, false);
                     }
                     break;
             }
@@ -600,10 +600,10 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> parentFields = base.getAllFields();
-            parentFields.Add(new Fdef("tempLocation", PrimitiveType.TString, 1651625, false, false));
-            parentFields.Add(new Fdef("scriptLocation", PrimitiveType.TString, 8640928, false, false));
-            parentFields.Add(new Fdef("smtpServer", PrimitiveType.TString, 4878649, false, false));
-            parentFields.Add(new Fdef("availableServices", PrimitiveType.TStruct, 14820935, true, false));
+            parentFields.Add(new Fdef("tempLocation", PrimitiveType.STRING, 1651625, false, false));
+            parentFields.Add(new Fdef("scriptLocation", PrimitiveType.STRING, 8640928, false, false));
+            parentFields.Add(new Fdef("smtpServer", PrimitiveType.STRING, 4878649, false, false));
+            parentFields.Add(new Fdef("availableServices", PrimitiveType.MESSAGE, 14820935, true, false));
             return parentFields;
         }
 
@@ -821,7 +821,7 @@ namespace WebReportMsg
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId) == 1819250) {
-                        return new Fdef("privateCloud", PrimitiveType.TInt, 1819250, false, false);
+                        return new Fdef("privateCloud", PrimitiveType.INT, 1819250, false, false);
                     }
                     break;
             }
@@ -831,7 +831,7 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> parentFields = base.getAllFields();
-            parentFields.Add(new Fdef("privateCloud", PrimitiveType.TInt, 1819250, false, false));
+            parentFields.Add(new Fdef("privateCloud", PrimitiveType.INT, 1819250, false, false));
             return parentFields;
         }
 
@@ -1009,7 +1009,7 @@ namespace WebReportMsg
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId) == 4162370) {
-                        return new Fdef("config", PrimitiveType.TStruct, 4162370, false, false);
+                        return new Fdef("config", PrimitiveType.MESSAGE, 4162370, false, false);
                     }
                     break;
             }
@@ -1019,7 +1019,7 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> parentFields = base.getAllFields();
-            parentFields.Add(new Fdef("config", PrimitiveType.TStruct, 4162370, false, false));
+            parentFields.Add(new Fdef("config", PrimitiveType.MESSAGE, 4162370, false, false));
             return parentFields;
         }
 
@@ -1194,7 +1194,7 @@ namespace WebReportMsg
             switch (fieldId % 10) {
                 case 7:
                     if ((fieldId) == 3599307) {
-                        return new Fdef("user", PrimitiveType.TStruct, 3599307, false, false);
+                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307, false, false);
                     }
                     break;
             }
@@ -1204,7 +1204,7 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> parentFields = base.getAllFields();
-            parentFields.Add(new Fdef("user", PrimitiveType.TStruct, 3599307, false, false));
+            parentFields.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307, false, false));
             return parentFields;
         }
 

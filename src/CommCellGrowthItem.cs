@@ -239,29 +239,29 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// The date is described as ProtoTimestamp although it is stored as a ulong. The three
-        /// parts are described as ProtoMessage.
+        /// The date is described as TIMESTAMP although it is stored as a ulong. The three
+        /// parts are described as MESSAGE.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3267670) {
-                    return new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.ProtoMessage, (uint) 3267670, false, false);
+                    return new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3267670, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 3076014) {
-                    return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.ProtoTimestamp, (uint) 3076014, false, false);
+                    return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIMESTAMP, (uint) 3076014, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 9531077) {
-                    return new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.ProtoMessage, (uint) 9531077, false, false);
+                    return new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 9531077, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 3372278) {
-                    return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.ProtoMessage, (uint) 3372278, false, false);
+                    return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3372278, false, false);
                 }
                 break;
             default:
@@ -277,10 +277,10 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.ProtoTimestamp, (uint) 3076014, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.ProtoMessage, (uint) 9531077, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.ProtoMessage, (uint) 3372278, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.ProtoMessage, (uint) 3267670, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIMESTAMP, (uint) 3076014, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 9531077, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3372278, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3267670, false, false));
             return fields;
         }
 
@@ -354,9 +354,9 @@ namespace WebReportMsg {
                 return new XmlManagedMsg.ProtoClass(1943411400);
             } else if (attributeName == XmlManagedMsg.AttributeEnum.ProtoContract) {
                 return new XmlManagedMsg.ProtoContract();
-            } else if (attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute) {
+            } else if (attributeName == XmlManagedMsg.AttributeEnum.Serializable) {
                 return new System.SerializableAttribute();
-            } else if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute) {
+            } else if (attributeName == XmlManagedMsg.AttributeEnum.XmlRoot) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_CommCellGrowthItem"){
                   Namespace = "",
                   IsNullable = false

@@ -432,48 +432,48 @@ namespace WebReportMsg {
                     switch (fieldId)
                     {
                         case 1579252: 
-                            return new Fdef("userGuid", PrimitiveType.ePST_STRING, 1579252, false, false);
+                            return new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 13884523: 
-                            return new Fdef("analysisReportId", PrimitiveType.ePST_INT, 13884523, false, false);
+                            return new Fdef("analysisReportId", PrimitiveType.INT, 13884523, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
                         case 5615465: 
-                            return new Fdef("readmeId", PrimitiveType.ePST_INT, 5615465, false, false);
+                            return new Fdef("readmeId", PrimitiveType.INT, 5615465, false, false);
                         case 7737945: 
-                            return new Fdef("reqId", PrimitiveType.ePST_STRING, 7737945, false, false);
+                            return new Fdef("reqId", PrimitiveType.STRING, 7737945, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 13406677: 
-                            return new Fdef("createdTime", PrimitiveType.ePST_STRUCT, 13406677, false, false);
+                            return new Fdef("createdTime", PrimitiveType.MESSAGE, 13406677, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 6852018: 
-                            return new Fdef("lastUpdatedTime", PrimitiveType.ePST_STRUCT, 6852018, false, false);
+                            return new Fdef("lastUpdatedTime", PrimitiveType.MESSAGE, 6852018, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 6898689: 
-                            return new Fdef("packageId", PrimitiveType.ePST_INT, 6898689, false, false);
+                            return new Fdef("packageId", PrimitiveType.INT, 6898689, false, false);
                         case 6151639: 
-                            return new Fdef("emailId", PrimitiveType.ePST_STRING, 6151639, false, false);
+                            return new Fdef("emailId", PrimitiveType.STRING, 6151639, false, false);
                         case 9094289: 
-                            return new Fdef("state", PrimitiveType.ePST_ENUM, 9094289, false, true);
+                            return new Fdef("state", PrimitiveType.ENUM, 9094289, false, true);
                     }
                     break;
             }
@@ -486,15 +486,15 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("packageId", PrimitiveType.ePST_INT, 6898689, false, false));
-            ret.Add(new Fdef("analysisReportId", PrimitiveType.ePST_INT, 13884523, false, false));
-            ret.Add(new Fdef("emailId", PrimitiveType.ePST_STRING, 6151639, false, false));
-            ret.Add(new Fdef("state", PrimitiveType.ePST_ENUM, 9094289, false, true));
-            ret.Add(new Fdef("userGuid", PrimitiveType.ePST_STRING, 1579252, false, false));
-            ret.Add(new Fdef("readmeId", PrimitiveType.ePST_INT, 5615465, false, false));
-            ret.Add(new Fdef("reqId", PrimitiveType.ePST_STRING, 7737945, false, false));
-            ret.Add(new Fdef("createdTime", PrimitiveType.ePST_STRUCT, 13406677, false, false));
-            ret.Add(new Fdef("lastUpdatedTime", PrimitiveType.ePST_STRUCT, 6852018, false, false));
+            ret.Add(new Fdef("packageId", PrimitiveType.INT, 6898689, false, false));
+            ret.Add(new Fdef("analysisReportId", PrimitiveType.INT, 13884523, false, false));
+            ret.Add(new Fdef("emailId", PrimitiveType.STRING, 6151639, false, false));
+            ret.Add(new Fdef("state", PrimitiveType.ENUM, 9094289, false, true));
+            ret.Add(new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false));
+            ret.Add(new Fdef("readmeId", PrimitiveType.INT, 5615465, false, false));
+            ret.Add(new Fdef("reqId", PrimitiveType.STRING, 7737945, false, false));
+            ret.Add(new Fdef("createdTime", PrimitiveType.MESSAGE, 13406677, false, false));
+            ret.Add(new Fdef("lastUpdatedTime", PrimitiveType.MESSAGE, 6852018, false, false));
 
             return ret;
         }
@@ -512,9 +512,9 @@ namespace WebReportMsg {
                         case 1579252: 
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(1579252);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
@@ -526,9 +526,9 @@ namespace WebReportMsg {
                         case 13884523: 
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13884523);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
@@ -540,18 +540,18 @@ namespace WebReportMsg {
                         case 5615465:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(5615465);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
                         case 7737945:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(7737945);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
@@ -563,9 +563,9 @@ namespace WebReportMsg {
                         case 13406677: 
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(13406677);
-                                case AttributeEnum.eXmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
                             return null;
@@ -577,9 +577,9 @@ namespace WebReportMsg {
                         case 6852018: 
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(6852018);
-                                case AttributeEnum.eXmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
                             return null;
@@ -591,27 +591,27 @@ namespace WebReportMsg {
                         case 6898689:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(6898689);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
                         case 6151639:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(6151639);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
                         case 9094289: 
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9094289);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
@@ -628,13 +628,13 @@ namespace WebReportMsg {
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName)
             {
-                case AttributeEnum.eProtoContractAttribute:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.eProtoClassAttribute:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1937916119);
-                case AttributeEnum.eSerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.eXmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_CommunityStoreRequest"){Namespace="", IsNullable=false};
             }
             return null;

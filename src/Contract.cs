@@ -421,7 +421,7 @@ namespace WebReportMsg {
                 case 4:
                     switch (fieldId) {
                         case 13488114:
-                            return new XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.UINT32, 13488114, false, false);
+                            return new XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false);
                     }
                     break;
                 case 5:
@@ -439,7 +439,7 @@ namespace WebReportMsg {
                 case 7:
                     switch (fieldId) {
                         case 3481037:
-                            return new XmlManagedMsg.Fdef("contractId", global::XmlManagedMsg.PrimitiveType.UINT32, 3481037, false, false);
+                            return new XmlManagedMsg.Fdef("contractId", global::XmlManagedMsg.PrimitiveType.UINT, 3481037, false, false);
                         case 4976657:
                             return new XmlManagedMsg.Fdef("currency", global::XmlManagedMsg.PrimitiveType.STRING, 4976657, false, false);
                     }
@@ -447,9 +447,9 @@ namespace WebReportMsg {
                 case 8:
                     switch (fieldId) {
                         case 6962028:
-                            return new XmlManagedMsg.Fdef("contractType", global::XmlManagedMsg.PrimitiveType.UINT32, 6962028, false, false);
+                            return new XmlManagedMsg.Fdef("contractType", global::XmlManagedMsg.PrimitiveType.UINT, 6962028, false, false);
                         case 13842628:
-                            return new XmlManagedMsg.Fdef("billingGroup", global::XmlManagedMsg.PrimitiveType.CLASS, 13842628, true, false);
+                            return new XmlManagedMsg.Fdef("billingGroup", global::XmlManagedMsg.PrimitiveType.MESSAGE, 13842628, true, false);
                     }
                     break;
             }
@@ -462,13 +462,13 @@ namespace WebReportMsg {
         /// </summary>
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("contractType", global::XmlManagedMsg.PrimitiveType.UINT32, 6962028, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("contractId", global::XmlManagedMsg.PrimitiveType.UINT32, 3481037, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contractType", global::XmlManagedMsg.PrimitiveType.UINT, 6962028, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contractId", global::XmlManagedMsg.PrimitiveType.UINT, 3481037, false, false));
             fields.Add(new XmlManagedMsg.Fdef("description", global::XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
             fields.Add(new XmlManagedMsg.Fdef("contractName", global::XmlManagedMsg.PrimitiveType.STRING, 6760125, false, false));
             fields.Add(new XmlManagedMsg.Fdef("currency", global::XmlManagedMsg.PrimitiveType.STRING, 4976657, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.UINT32, 13488114, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("billingGroup", global::XmlManagedMsg.PrimitiveType.CLASS, 13842628, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("billingGroup", global::XmlManagedMsg.PrimitiveType.MESSAGE, 13842628, true, false));
             return fields;
         }
 
@@ -594,11 +594,11 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoClass(1930392882);
                 }
                 else {
-                    if ((attributeName == global::XmlManagedMsg.AttributeEnum.SerializableAttribute)) {
+                    if ((attributeName == global::XmlManagedMsg.AttributeEnum.Serializable)) {
                         return new global::System.SerializableAttribute();
                     }
                     else {
-                        if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlRootAttribute)) {
+                        if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlRoot)) {
                             // The root name and settings must match the XmlRoot attribute on the
                             // class, or XML built from this description will not match
                             // XmlSerializer output.

@@ -142,14 +142,14 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// e_m with true in the fourth argument marks this as a repeated message field, in contrast
+        /// MESSAGE with true in the fourth argument marks this as a repeated message field, in contrast
         /// to the scalar fields of CopySummaryEntity, which pass false.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 9:
                 if (fieldId == 11814849) // entities
-                    return new Fdef("entities", PrimitiveType.e_m, Convert.ToUInt32(11814849), true, false) ;
+                    return new Fdef("entities", PrimitiveType.MESSAGE, Convert.ToUInt32(11814849), true, false) ;
                 break;
             default: break;
             }
@@ -158,7 +158,7 @@ namespace WebReportMsg {
 
         public override List<Fdef> getAllFields() {
             var retVal = base.getAllFields();
-            retVal.Add (new Fdef("entities", PrimitiveType.e_m, Convert.ToUInt32(11814849), true, false));
+            retVal.Add (new Fdef("entities", PrimitiveType.MESSAGE, Convert.ToUInt32(11814849), true, false));
             return retVal;
         }
 

@@ -105,7 +105,7 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// Declared long here but reported as e_int64 by getFieldDef, which matches.
+        /// Declared long here but reported as LONG by getFieldDef, which matches.
         /// </summary>
         [XmlAttributeAttribute()]
         [ProtoMember(1329600)]
@@ -138,7 +138,7 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// The property is long, and getFieldDef and getAllFields report snapCount as e_int64.
+        /// The property is long, and getFieldDef and getAllFields report snapCount as LONG.
         /// </summary>
         [XmlAttributeAttribute()]
         [ProtoMember(12500837)]
@@ -156,7 +156,7 @@ namespace WebReportMsg {
         }
 
         /// <summary>
-        /// Like snapCount, jobCount is a long property whose field definition says e_int64.
+        /// Like snapCount, jobCount is a long property whose field definition says LONG.
         /// </summary>
         [XmlAttributeAttribute()]
         [ProtoMember(3117906)]
@@ -363,27 +363,27 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 1329600) // snapSizeMB
-                return new Fdef("snapSizeMB", PrimitiveType.e_int64, Convert.ToUInt32(1329600), false, false) ;
+                return new Fdef("snapSizeMB", PrimitiveType.LONG, Convert.ToUInt32(1329600), false, false) ;
                 break;
             case 1:
                 if (fieldId == 10037741) // policyId
-                return new Fdef("policyId", PrimitiveType.e_uint32, Convert.ToUInt32(10037741), false, false) ;
+                return new Fdef("policyId", PrimitiveType.UINT, Convert.ToUInt32(10037741), false, false) ;
                 break;
             case 6:
                 if (fieldId == 4239216) // copyId
-                return new Fdef("copyId", PrimitiveType.e_uint32, Convert.ToUInt32(4239216), false, false) ;
+                return new Fdef("copyId", PrimitiveType.UINT, Convert.ToUInt32(4239216), false, false) ;
                 if (fieldId == 13949856) // copyName
-                return new Fdef("copyName", PrimitiveType.e_str, Convert.ToUInt32(13949856), false, false) ;
+                return new Fdef("copyName", PrimitiveType.STRING, Convert.ToUInt32(13949856), false, false) ;
                 if (fieldId == 3117906) // jobCount
-                return new Fdef("jobCount", PrimitiveType.e_int64, Convert.ToUInt32(3117906), false, false) ;
+                return new Fdef("jobCount", PrimitiveType.LONG, Convert.ToUInt32(3117906), false, false) ;
                 break;
             case 7:
                 if (fieldId == 12500837) // snapCount
-                return new Fdef("snapCount", PrimitiveType.e_int64, Convert.ToUInt32(12500837), false, false) ;
+                return new Fdef("snapCount", PrimitiveType.LONG, Convert.ToUInt32(12500837), false, false) ;
                 break;
             case 9:
                 if (fieldId == 14151759) // copyType
-                return new Fdef("copyType", PrimitiveType.e_uint32, Convert.ToUInt32(14151759), false, false) ;
+                return new Fdef("copyType", PrimitiveType.UINT, Convert.ToUInt32(14151759), false, false) ;
                 break;
             default: break;
             }
@@ -395,13 +395,13 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             var retVal = base.getAllFields();
-            retVal.Add (new Fdef("copyId", PrimitiveType.e_uint32, Convert.ToUInt32(4239216), false, false));
-            retVal.Add (new Fdef("policyId", PrimitiveType.e_uint32, Convert.ToUInt32(10037741), false, false));
-            retVal.Add (new Fdef("copyName", PrimitiveType.e_str, Convert.ToUInt32(13949856), false, false));
-            retVal.Add (new Fdef("snapSizeMB", PrimitiveType.e_int64, Convert.ToUInt32(1329600), false, false));
-            retVal.Add (new Fdef("copyType", PrimitiveType.e_uint32, Convert.ToUInt32(14151759), false, false));
-            retVal.Add (new Fdef("snapCount", PrimitiveType.e_int64, Convert.ToUInt32(12500837), false, false));
-            retVal.Add (new Fdef("jobCount", PrimitiveType.e_int64, Convert.ToUInt32(3117906), false, false));
+            retVal.Add (new Fdef("copyId", PrimitiveType.UINT, Convert.ToUInt32(4239216), false, false));
+            retVal.Add (new Fdef("policyId", PrimitiveType.UINT, Convert.ToUInt32(10037741), false, false));
+            retVal.Add (new Fdef("copyName", PrimitiveType.STRING, Convert.ToUInt32(13949856), false, false));
+            retVal.Add (new Fdef("snapSizeMB", PrimitiveType.LONG, Convert.ToUInt32(1329600), false, false));
+            retVal.Add (new Fdef("copyType", PrimitiveType.UINT, Convert.ToUInt32(14151759), false, false));
+            retVal.Add (new Fdef("snapCount", PrimitiveType.LONG, Convert.ToUInt32(12500837), false, false));
+            retVal.Add (new Fdef("jobCount", PrimitiveType.LONG, Convert.ToUInt32(3117906), false, false));
             return retVal;
         }
 

@@ -351,31 +351,31 @@ public class CoverageCCInfo : ProcessingInfoBase
     		    if( fieldId == 8762670) { 
 			        // The fourth Fdef argument is false only for ccInfo, the one single-struct
 			        // field, and true for the four List fields.
-			        return new Fdef("ccInfo", PrimitiveType._struct, 8762670u, false, false);
+			        return new Fdef("ccInfo", PrimitiveType.MESSAGE, 8762670u, false, false);
     		    } else {
     				return base.getFieldDef(fieldId);
     		    }
     		case 1: 
     		    if( fieldId == 11371771) { 
-			        return new Fdef("appType", PrimitiveType._struct, 11371771u, true, false);
+			        return new Fdef("appType", PrimitiveType.MESSAGE, 11371771u, true, false);
     		    } else {
     				return base.getFieldDef(fieldId);
     		    }
     		case 4: 
     		    if( fieldId == 13488114) { 
-			        return new Fdef("status", PrimitiveType._struct, 13488114u, true, false);
+			        return new Fdef("status", PrimitiveType.MESSAGE, 13488114u, true, false);
     		    } else {
     				return base.getFieldDef(fieldId);
     		    }
     		case 7: 
     		    if( fieldId == 14743167) { 
-			        return new Fdef("group", PrimitiveType._struct, 14743167u, true, false);
+			        return new Fdef("group", PrimitiveType.MESSAGE, 14743167u, true, false);
     		    } else {
     				return base.getFieldDef(fieldId);
     		    }
     		case 9: 
     		    if( fieldId == 1242059) { 
-			        return new Fdef("client", PrimitiveType._struct, 1242059u, true, false);
+			        return new Fdef("client", PrimitiveType.MESSAGE, 1242059u, true, false);
     		    } else {
     				return base.getFieldDef(fieldId);
     		    }
@@ -387,11 +387,11 @@ public class CoverageCCInfo : ProcessingInfoBase
  		// This class's fields are appended after the base class fields, in declaration order
  		// rather than id order.
  		List<Fdef> ret = base.getAllFields();
-		ret.Add(new Fdef("appType", PrimitiveType._struct, 11371771u, true, false));
-		ret.Add(new Fdef("client", PrimitiveType._struct, 1242059u, true, false));
-		ret.Add(new Fdef("ccInfo", PrimitiveType._struct, 8762670u, false, false));
-		ret.Add(new Fdef("status", PrimitiveType._struct, 13488114u, true, false));
-		ret.Add(new Fdef("group", PrimitiveType._struct, 14743167u, true, false));
+		ret.Add(new Fdef("appType", PrimitiveType.MESSAGE, 11371771u, true, false));
+		ret.Add(new Fdef("client", PrimitiveType.MESSAGE, 1242059u, true, false));
+		ret.Add(new Fdef("ccInfo", PrimitiveType.MESSAGE, 8762670u, false, false));
+		ret.Add(new Fdef("status", PrimitiveType.MESSAGE, 13488114u, true, false));
+		ret.Add(new Fdef("group", PrimitiveType.MESSAGE, 14743167u, true, false));
  		return ret;
 	}
 	/// <summary> Get the attribute associated with fields in this class. </summary>

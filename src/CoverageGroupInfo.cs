@@ -299,22 +299,22 @@ namespace WebReportMsg {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 11371771)) {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 11371771u, true, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.MESSAGE, 11371771u, true, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 13488114u, true, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.MESSAGE, 13488114u, true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 1242059u, true, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059u, true, false);
                     }
                     if ((fieldId == 9861069)) {
-                        // groupInfo is described as TypeDefinedElementRepeated but with the list
+                        // groupInfo is described as a MESSAGE with the list
                         // flag false. The false flag keeps it apart from the three list fields.
-                        return new XmlManagedMsg.Fdef("groupInfo", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 9861069u, false, false);
+                        return new XmlManagedMsg.Fdef("groupInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 9861069u, false, false);
                     }
                     break;
             }
@@ -327,10 +327,10 @@ namespace WebReportMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Base fields come first, then this class's fields in alphabetical order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 11371771u, true, false));
-            result.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 1242059u, true, false));
-            result.Add(new XmlManagedMsg.Fdef("groupInfo", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 9861069u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 13488114u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.MESSAGE, 11371771u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("groupInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 9861069u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.MESSAGE, 13488114u, true, false));
             return result;
         }
         
@@ -344,11 +344,11 @@ namespace WebReportMsg {
                 case 1:
                     if ((fieldId == 11371771)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(11371771L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("appType") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.CoverageIDAInfo");
                         }
                         return null;
@@ -357,11 +357,11 @@ namespace WebReportMsg {
                 case 4:
                     if ((fieldId == 13488114)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(13488114L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("status") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.CoverageStatus");
                         }
                         return null;
@@ -370,20 +370,20 @@ namespace WebReportMsg {
                 case 9:
                     if ((fieldId == 1242059)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1242059L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("client") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.CoverageClientInfo");
                         }
                         return null;
                     }
                     if ((fieldId == 9861069)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(9861069L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // This matches the declaration, which gives no element name, so
                                 // the property name is used as the element name.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -402,13 +402,13 @@ namespace WebReportMsg {
             // Class-level attributes only. An attribute that is not listed returns null, without
             // consulting the base class.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageGroupInfo") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoClass:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1929807525L);
-                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoContract:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
             }
             return null;

@@ -298,20 +298,20 @@ namespace WebReportMsg {
                     if ((fieldId == 4292134)) {
                         // The fourth argument is true only for the repeated list fields here, and
                         // false for the scalar fields.
-                        return new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.TypeString, 4292134u, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.STRING, 4292134u, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 13488114u, true, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.MESSAGE, 13488114u, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 6306678)) {
-                        return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.TypeUnsignedInt32, 6306678u, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UINT, 6306678u, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 1242059u, true, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059u, true, false);
                     }
                     break;
             }
@@ -325,10 +325,10 @@ namespace WebReportMsg {
             // Inherited fields come first and this class's fields are appended after them, in
             // alphabetical order by name.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.TypeUnsignedInt32, 6306678u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.TypeString, 4292134u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 1242059u, true, false));
-            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.TypeDefinedElementRepeated, 13488114u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UINT, 6306678u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.STRING, 4292134u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.MESSAGE, 13488114u, true, false));
             return result;
         }
         
@@ -343,20 +343,20 @@ namespace WebReportMsg {
                 case 4:
                     if ((fieldId == 4292134)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(4292134L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if ((fieldId == 13488114)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(13488114L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("status") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.CoverageStatus");
                         }
                         return null;
@@ -365,9 +365,9 @@ namespace WebReportMsg {
                 case 8:
                     if ((fieldId == 6306678)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(6306678L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -376,11 +376,11 @@ namespace WebReportMsg {
                 case 9:
                     if ((fieldId == 1242059)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoMember:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1242059L);
-                            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("client") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.CoverageClientForIDAInfo");
                         }
                         return null;
@@ -397,13 +397,13 @@ namespace WebReportMsg {
             // Mirrors the attributes on the class. Any attribute not listed returns null, without
             // consulting the base class.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageIDAInfo") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoClass:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1938066764L);
-                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ProtoContract:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
             }
             return null;

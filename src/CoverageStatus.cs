@@ -371,27 +371,27 @@ namespace WebReportMsg {
         }
         
         /// <summary>
-        /// Every field here is a scalar UInt32, so both trailing flags are false. The list field in
+        /// Every field here is a scalar UINT, so both trailing flags are false. The list field in
         /// CoverageSubclientInfo is the contrast case, with the fourth argument set to true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 5500771:
-                    return new XmlManagedMsg.Fdef("numFailed", XmlManagedMsg.PrimitiveType.UInt32, 5500771, false, false);
+                    return new XmlManagedMsg.Fdef("numFailed", XmlManagedMsg.PrimitiveType.UINT, 5500771, false, false);
                 case 12924762:
-                    return new XmlManagedMsg.Fdef("periodEnd", XmlManagedMsg.PrimitiveType.UInt32, 12924762, false, false);
+                    return new XmlManagedMsg.Fdef("periodEnd", XmlManagedMsg.PrimitiveType.UINT, 12924762, false, false);
                 case 1888033:
-                    return new XmlManagedMsg.Fdef("periodStart", XmlManagedMsg.PrimitiveType.UInt32, 1888033, false, false);
+                    return new XmlManagedMsg.Fdef("periodStart", XmlManagedMsg.PrimitiveType.UINT, 1888033, false, false);
                 case 13488114:
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt32, 13488114, false, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false);
                 case 15925605:
-                    return new XmlManagedMsg.Fdef("numCompleted", XmlManagedMsg.PrimitiveType.UInt32, 15925605, false, false);
+                    return new XmlManagedMsg.Fdef("numCompleted", XmlManagedMsg.PrimitiveType.UINT, 15925605, false, false);
                 case 13534046:
-                    return new XmlManagedMsg.Fdef("numTotal", XmlManagedMsg.PrimitiveType.UInt32, 13534046, false, false);
+                    return new XmlManagedMsg.Fdef("numTotal", XmlManagedMsg.PrimitiveType.UINT, 13534046, false, false);
                 case 1076246:
-                    return new XmlManagedMsg.Fdef("numNoActivity", XmlManagedMsg.PrimitiveType.UInt32, 1076246, false, false);
+                    return new XmlManagedMsg.Fdef("numNoActivity", XmlManagedMsg.PrimitiveType.UINT, 1076246, false, false);
                 case 11474557:
-                    return new XmlManagedMsg.Fdef("dayNo", XmlManagedMsg.PrimitiveType.UInt32, 11474557, false, false);
+                    return new XmlManagedMsg.Fdef("dayNo", XmlManagedMsg.PrimitiveType.UINT, 11474557, false, false);
                 default:
                     return base.getFieldDef(fieldId);
             }
@@ -404,20 +404,20 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = base.getAllFields();
-            ret.Add(new XmlManagedMsg.Fdef("numTotal", XmlManagedMsg.PrimitiveType.UInt32, 13534046, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("numFailed", XmlManagedMsg.PrimitiveType.UInt32, 5500771, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("dayNo", XmlManagedMsg.PrimitiveType.UInt32, 11474557, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("numCompleted", XmlManagedMsg.PrimitiveType.UInt32, 15925605, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("numNoActivity", XmlManagedMsg.PrimitiveType.UInt32, 1076246, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("periodStart", XmlManagedMsg.PrimitiveType.UInt32, 1888033, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("periodEnd", XmlManagedMsg.PrimitiveType.UInt32, 12924762, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt32, 13488114, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numTotal", XmlManagedMsg.PrimitiveType.UINT, 13534046, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numFailed", XmlManagedMsg.PrimitiveType.UINT, 5500771, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("dayNo", XmlManagedMsg.PrimitiveType.UINT, 11474557, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numCompleted", XmlManagedMsg.PrimitiveType.UINT, 15925605, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numNoActivity", XmlManagedMsg.PrimitiveType.UINT, 1076246, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("periodStart", XmlManagedMsg.PrimitiveType.UINT, 1888033, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("periodEnd", XmlManagedMsg.PrimitiveType.UINT, 12924762, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false));
             return ret;
         }
         
         /// <summary>
         /// Mirrors the attributes declared on each property. All fields are XML attributes, so
-        /// XmlField and ProtoMember are the only kinds answered, and any other kind yields null.
+        /// XmlAttribute and ProtoMember are the only kinds answered, and any other kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId) {
@@ -425,7 +425,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(5500771);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -433,7 +433,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(12924762);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -441,7 +441,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(1888033);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -449,7 +449,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(13488114);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -457,7 +457,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(15925605);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -465,7 +465,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(13534046);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -473,7 +473,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(1076246);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -481,7 +481,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(11474557);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -496,7 +496,7 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlClass:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageStatus") { Namespace = "", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();

@@ -236,13 +236,13 @@ namespace WebReportMsg {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 14921781:
-                    return new XmlManagedMsg.Fdef("logDeleted", XmlManagedMsg.PrimitiveType.UInt32, 14921781, false, false);
+                    return new XmlManagedMsg.Fdef("logDeleted", XmlManagedMsg.PrimitiveType.UINT, 14921781, false, false);
                 case 4977462:
-                    return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.String, 4977462, false, false);
+                    return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.STRING, 4977462, false, false);
                 case 13488114:
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Message, 13488114, true, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.MESSAGE, 13488114, true, false);
                 case 10794118:
-                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UInt32, 10794118, false, false);
+                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT, 10794118, false, false);
                 default:
                     return base.getFieldDef(fieldId);
             }
@@ -254,10 +254,10 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = base.getAllFields();
-            ret.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UInt32, 10794118, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("logDeleted", XmlManagedMsg.PrimitiveType.UInt32, 14921781, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.String, 4977462, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Message, 13488114, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT, 10794118, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("logDeleted", XmlManagedMsg.PrimitiveType.UINT, 14921781, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.STRING, 4977462, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.MESSAGE, 13488114, true, false));
             return ret;
         }
         
@@ -267,7 +267,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(14921781);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -275,12 +275,12 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(4977462);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
-                // The list answers XmlElement and List instead of XmlField, matching its declared
-                // attributes. Asking for XmlField returns null.
+                // The list answers XmlElement and List instead of XmlAttribute, matching its declared
+                // attributes. Asking for XmlAttribute returns null.
                 case 13488114:
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(13488114);
@@ -296,7 +296,7 @@ namespace WebReportMsg {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
                         return new XmlManagedMsg.ProtoMember(10794118);
                     }
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlField)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -311,7 +311,7 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlClass:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_CoverageSubclientInfo") { Namespace = "", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();

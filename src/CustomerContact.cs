@@ -350,7 +350,7 @@ namespace WebReportMsg  {
     				if (fieldId == 8299867) { 
     					return new XmlManagedMsg.Fdef("contactId", XmlManagedMsg.PrimitiveType.INT, 8299867, false, false);
     				} else if (fieldId == 3373707) { 
-    					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CLASS, 3373707, false, false);
+    					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MESSAGE, 3373707, false, false);
     				} else if (fieldId == 14743167) { 
     					return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.INT, 14743167, false, false);
     				} else {
@@ -382,9 +382,9 @@ namespace WebReportMsg  {
     		returnMembers.Add(fieldXRef6);
     		Fdef fieldXRef7 = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114, false, false);
     		returnMembers.Add(fieldXRef7);
-    		// name is the only field of type CLASS, matching the one member that is serialized as
+    		// name is the only field of type MESSAGE, matching the one member that is serialized as
     		// an element rather than an attribute.
-    		Fdef fieldXRef8 = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CLASS, 3373707, false, false);
+    		Fdef fieldXRef8 = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MESSAGE, 3373707, false, false);
     		returnMembers.Add(fieldXRef8);
     		return returnMembers;
     	}

@@ -221,25 +221,25 @@ namespace WebReportMsg {
 					switch(fieldId) {
 						case 15319412:
 							switch (attributeName) {
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(15319412);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(15319412);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 					} break;
 				case 6:
 					switch(fieldId) {
 						case 2902746:
 							switch (attributeName) {
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(2902746);
-								case AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(2902746);
+								case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 							} return null;
 						case 10915336:
 							switch (attributeName) {
 								// Only the users field answers the LIST attribute, naming its
 								// element type as a string. That string must match the generic
 								// argument.
-								case AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("AppMsg.UserOrGroupDetails");
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(10915336);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute("users") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("AppMsg.UserOrGroupDetails");
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10915336);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("users") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 					} break;
             } return base.getFieldAttribute(fieldId, attributeName);
@@ -247,10 +247,10 @@ namespace WebReportMsg {
         
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.PROTO_CONTRACT: return new XmlManagedMsg.ProtoContract();
-				case AttributeEnum.PROTO_CLASS: return new XmlManagedMsg.ProtoClass(1929443556);
-				case AttributeEnum.SERILIZABLE: return new System.SerializableAttribute();
-				case AttributeEnum.XML_ROOT_ATTRIBUTE: return new System.Xml.Serialization.XmlRootAttribute("WebReport_CustomerUserGroupInfo") { Namespace = "", IsNullable = false };
+                case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(1929443556);
+				case AttributeEnum.Serializable: return new System.SerializableAttribute();
+				case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("WebReport_CustomerUserGroupInfo") { Namespace = "", IsNullable = false };
             } return null;
         }
     }

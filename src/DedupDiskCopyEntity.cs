@@ -444,46 +444,46 @@ namespace WebReportMsg {
 
                     if (fieldId != 14589560)
                         break;
-                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.PRIMITIVE_FLOAT, 14589560, false, false);
+                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.FLOAT, 14589560, false, false);
 
                 // Both fields that end in 1 are handled here. dataToBeMovedToSilo is tested first.
                 case 1:
 
                     if (fieldId == 10954751)
-                        return new XmlManagedMsg.Fdef("dataToBeMovedToSilo", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 10954751, false, false);
+                        return new XmlManagedMsg.Fdef("dataToBeMovedToSilo", XmlManagedMsg.PrimitiveType.LONG, 10954751, false, false);
                     if (fieldId != 4371981)
                         break;
-                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 4371981, false, false);
+                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.LONG, 4371981, false, false);
 
                 case 2:
 
                     if (fieldId != 561892)
                         break;
-                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 561892, false, false);
+                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.LONG, 561892, false, false);
 
                 case 4:
 
                     if (fieldId != 10749264)
                         break;
-                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 10749264, false, false);
+                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.LONG, 10749264, false, false);
 
                 case 5:
 
                     if (fieldId != 16444925)
                         break;
-                    return new XmlManagedMsg.Fdef("dataMovedToSilo", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 16444925, false, false);
+                    return new XmlManagedMsg.Fdef("dataMovedToSilo", XmlManagedMsg.PrimitiveType.LONG, 16444925, false, false);
 
                 case 6:
 
                     if (fieldId != 13949856)
                         break;
-                    return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 13949856, false, false);
+                    return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.STRING, 13949856, false, false);
 
                 case 9:
 
                     if (fieldId != 16296669)
                         break;
-                    return new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 16296669, false, false);
+                    return new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.STRING, 16296669, false, false);
 
             }
             return base.getFieldDef(fieldId);
@@ -494,14 +494,14 @@ namespace WebReportMsg {
         {
             // Base fields come first, then the fields of this class in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
-            fl.Add(new XmlManagedMsg.Fdef("copyName",  XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 13949856, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("application",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 10749264, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("policyName",  XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 16296669, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dedupSaving",  XmlManagedMsg.PrimitiveType.PRIMITIVE_FLOAT, 14589560, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dataMovedToSilo",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 16444925, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dataToBeMovedToSilo",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 10954751, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 561892, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dataWritten",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 4371981, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("copyName",  XmlManagedMsg.PrimitiveType.STRING, 13949856, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("application",  XmlManagedMsg.PrimitiveType.LONG, 10749264, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("policyName",  XmlManagedMsg.PrimitiveType.STRING, 16296669, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dedupSaving",  XmlManagedMsg.PrimitiveType.FLOAT, 14589560, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dataMovedToSilo",  XmlManagedMsg.PrimitiveType.LONG, 16444925, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dataToBeMovedToSilo",  XmlManagedMsg.PrimitiveType.LONG, 10954751, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes",  XmlManagedMsg.PrimitiveType.LONG, 561892, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dataWritten",  XmlManagedMsg.PrimitiveType.LONG, 4371981, false, false));
             return fl;
         }
 
@@ -648,11 +648,11 @@ namespace WebReportMsg {
             {
                 case XmlManagedMsg.AttributeEnum.ProtoClass:          
                     return  new XmlManagedMsg.ProtoClass(1931227795L);        
-                case XmlManagedMsg.AttributeEnum.XmlRootElement:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_DedupDiskCopyEntity"){
                             Namespace="",IsNullable=false                
                             };
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();

@@ -383,35 +383,35 @@ namespace WebReportMsg {
 
                     if (fieldId != 14589560)
                         break;
-                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.PRIMITIVE_FLOAT, 14589560, false, false);
+                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.FLOAT, 14589560, false, false);
 
                 case 1:
 
                     if (fieldId != 4371981)
                         break;
-                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 4371981, false, false);
+                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.LONG, 4371981, false, false);
 
                 case 2:
 
-                    // copyEntities is the only field here whose definition is a REF_CLASS with the
+                    // copyEntities is the only field here whose definition is a MESSAGE with the
                     // fourth argument true, in line with its ListAttribute.
                     if (fieldId == 15013462)
-                        return new XmlManagedMsg.Fdef("copyEntities", XmlManagedMsg.PrimitiveType.REF_CLASS, 15013462, true, false);
+                        return new XmlManagedMsg.Fdef("copyEntities", XmlManagedMsg.PrimitiveType.MESSAGE, 15013462, true, false);
                     if (fieldId != 561892)
                         break;
-                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 561892, false, false);
+                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.LONG, 561892, false, false);
 
                 case 4:
 
                     if (fieldId != 10749264)
                         break;
-                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 10749264, false, false);
+                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.LONG, 10749264, false, false);
 
                 case 9:
 
                     if (fieldId != 16296669)
                         break;
-                    return new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 16296669, false, false);
+                    return new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.STRING, 16296669, false, false);
 
             }
             return base.getFieldDef(fieldId);
@@ -423,12 +423,12 @@ namespace WebReportMsg {
             // Base fields come first, then this class's fields. copyEntities is added last even
             // though it is declared first, so the order differs from the declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
-            fl.Add(new XmlManagedMsg.Fdef("application",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 10749264, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("policyName",  XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 16296669, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dedupSaving",  XmlManagedMsg.PrimitiveType.PRIMITIVE_FLOAT, 14589560, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 561892, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dataWritten",  XmlManagedMsg.PrimitiveType.PRIMITIVE_INT64, 4371981, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("copyEntities",  XmlManagedMsg.PrimitiveType.REF_CLASS, 15013462, true, false));
+            fl.Add(new XmlManagedMsg.Fdef("application",  XmlManagedMsg.PrimitiveType.LONG, 10749264, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("policyName",  XmlManagedMsg.PrimitiveType.STRING, 16296669, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dedupSaving",  XmlManagedMsg.PrimitiveType.FLOAT, 14589560, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes",  XmlManagedMsg.PrimitiveType.LONG, 561892, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dataWritten",  XmlManagedMsg.PrimitiveType.LONG, 4371981, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("copyEntities",  XmlManagedMsg.PrimitiveType.MESSAGE, 15013462, true, false));
             return fl;
         }
 
@@ -549,11 +549,11 @@ namespace WebReportMsg {
             {
                 case XmlManagedMsg.AttributeEnum.ProtoClass:          
                     return  new XmlManagedMsg.ProtoClass(1941216403L);        
-                case XmlManagedMsg.AttributeEnum.XmlRootElement:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_DedupPolicyEntity"){
                             Namespace="",IsNullable=false                
                             };
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();

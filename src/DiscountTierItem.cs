@@ -296,11 +296,11 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoClass(1933298838);
                 }
                 else {
-                    if ((attributeName == global::XmlManagedMsg.AttributeEnum.SerializableAttribute)) {
+                    if ((attributeName == global::XmlManagedMsg.AttributeEnum.Serializable)) {
                         return new global::System.SerializableAttribute();
                     }
                     else {
-                        if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlRootAttribute)) {
+                        if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlRoot)) {
                             return new global::System.Xml.Serialization.XmlRootAttribute("WebReport_DiscountTierItem") { Namespace = "", IsNullable = false };
                         }
                     }

@@ -735,7 +735,7 @@ namespace WebReportMsg
                 break;
             case 4:
                 if (fieldId == 5961144)
-                    return new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.CLASS, 5961144, false, false);
+                    return new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 5961144, false, false);
                 if (fieldId == 16063704)
                     return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, false);
                 break;
@@ -753,13 +753,13 @@ namespace WebReportMsg
                 break;
             case 7:
                 if (fieldId == 14805697)
-                    return new XmlManagedMsg.Fdef("expectedInputs", XmlManagedMsg.PrimitiveType.CLASS, 14805697, true, false);
+                    return new XmlManagedMsg.Fdef("expectedInputs", XmlManagedMsg.PrimitiveType.MESSAGE, 14805697, true, false);
                 if (fieldId == 3373707)
                     return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                 break;
             case 8:
                 if (fieldId == 12496998)
-                    return new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.CLASS, 12496998, false, false);
+                    return new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 12496998, false, false);
                 break;
             case 9:
                 if (fieldId == 2434439)
@@ -787,9 +787,9 @@ namespace WebReportMsg
             superList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
             superList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, false));
             superList.Add(new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, 7649243, false, false));
-            superList.Add(new XmlManagedMsg.Fdef("expectedInputs", XmlManagedMsg.PrimitiveType.CLASS, 14805697, true, false));
-            superList.Add(new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.CLASS, 5961144, false, false));
-            superList.Add(new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.CLASS, 12496998, false, false));
+            superList.Add(new XmlManagedMsg.Fdef("expectedInputs", XmlManagedMsg.PrimitiveType.MESSAGE, 14805697, true, false));
+            superList.Add(new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 5961144, false, false));
+            superList.Add(new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 12496998, false, false));
             return superList;
         }
 
@@ -807,9 +807,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3575610);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -822,9 +822,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(7649243);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -837,9 +837,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(5961144);
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     default:
                         break;
@@ -850,9 +850,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(16063704);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -865,9 +865,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(13627015);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -878,9 +878,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3184265);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -891,9 +891,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3355);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -906,9 +906,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3507196);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -921,11 +921,11 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.LIST:
+                    case XmlManagedMsg.AttributeEnum.List:
                         return new XmlManagedMsg.ListAttribute("WebReportMsg.Input");
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(14805697);
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         // The explicit element name "expectedInputs" matches the name given on the
                         // property declaration.
                         return new System.Xml.Serialization.XmlElementAttribute("expectedInputs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -938,9 +938,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3373707);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -953,9 +953,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(12496998);
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     default:
                         break;
@@ -968,9 +968,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(2434439);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -992,13 +992,13 @@ namespace WebReportMsg
         {
             switch (attributeName)
             {
-            case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+            case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new XmlManagedMsg.ProtoContract();
-            case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+            case XmlManagedMsg.AttributeEnum.ProtoClass:
                 return new XmlManagedMsg.ProtoClass(1943027431);
-            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.XML_ROOT:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_DocumentReportConfiguration") { Namespace = "", IsNullable = false };
             default:
                 break;

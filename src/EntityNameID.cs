@@ -195,11 +195,11 @@ namespace WebReportMsg
 				case 2:
 					if (fieldId == 9971982)
 					{
-						return new Fdef("entityName",  PrimitiveType.PTstring, (uint)9971982, false, false);
+						return new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false);
 					}
 					if (fieldId == 11829342)
 					{
-						return new Fdef("entityId",  PrimitiveType.PTint, (uint)11829342, false, false);
+						return new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false);
 					}
 				break;
 
@@ -212,8 +212,8 @@ namespace WebReportMsg
 			// Base fields come first and this class's fields are added after them, in declaration
 			// order.
 			List<Fdef> ret = base.getAllFields();
-			ret.Add( new Fdef("entityName",  PrimitiveType.PTstring, (uint)9971982, false, false));
-			ret.Add( new Fdef("entityId",  PrimitiveType.PTint, (uint)11829342, false, false));
+			ret.Add( new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false));
+			ret.Add( new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false));
 			return ret;
 		}
 
@@ -227,10 +227,10 @@ namespace WebReportMsg
 					{
 						switch(attributeName)
 						{
-							case AttributeEnum.XMLbookmark:
+							case AttributeEnum.Bookmark:
 								return new XmlManagedMsg.BookmarkAttribute() {
 									key = "name", type = ParameterType.PTstring };
-							case AttributeEnum.XMLserializeAsAttribute:
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() { };
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(9971982);
@@ -243,7 +243,7 @@ namespace WebReportMsg
 						{
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(11829342);
-							case AttributeEnum.XMLserializeAsAttribute:
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() { };
 						}
 						return null;
@@ -262,9 +262,9 @@ namespace WebReportMsg
 					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
 					return new ProtoClass(1945991881);
-				case AttributeEnum.XMLserializable:
+				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.XMLroot:
+				case AttributeEnum.XmlRoot:
 					return new System.Xml.Serialization.XmlRootAttribute("WebReport_EntityNameID") { Namespace="", IsNullable=false };
 			}
 			return null;

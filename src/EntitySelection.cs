@@ -639,41 +639,41 @@ public class EntitySelection : ProcessingInfoBase
             {
                 // The fourth Fdef argument is false for every scalar field here. It is true only
                 // for the list field in SelectionTree, which suggests it marks repeated fields.
-                return new Fdef("selectionType", PrimitiveType.Uint, 16043750, false, false);
+                return new Fdef("selectionType", PrimitiveType.UINT, 16043750, false, false);
             }
             break;
         case 1:
             if (fieldId == 9057711) //***
             {
-                return new Fdef("clientGroupId", PrimitiveType.Uint, 9057711, false, false);
+                return new Fdef("clientGroupId", PrimitiveType.UINT, 9057711, false, false);
             }
             break;
         case 4:
             if (fieldId == 11732214) //***
             {
-                return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
+                return new Fdef("clientName", PrimitiveType.STRING, 11732214, false, false);
             }
             break;
         case 5:
             if (fieldId == 14011935) //***
             {
-                return new Fdef("clientGroupName", PrimitiveType.String, 14011935, false, false);
+                return new Fdef("clientGroupName", PrimitiveType.STRING, 14011935, false, false);
             }
             break;
         case 6:
             if (fieldId == 2438726) //***
             {
-                return new Fdef("clientId", PrimitiveType.Uint, 2438726, false, false);
+                return new Fdef("clientId", PrimitiveType.UINT, 2438726, false, false);
             }
             break;
         case 7:
             if (fieldId == 1107017) //***
             {
-                return new Fdef("commCellId", PrimitiveType.Uint, 1107017, false, false);
+                return new Fdef("commCellId", PrimitiveType.UINT, 1107017, false, false);
             }
             if (fieldId == 9493017) //***
             {
-                return new Fdef("commcellName", PrimitiveType.String, 9493017, false, false);
+                return new Fdef("commcellName", PrimitiveType.STRING, 9493017, false, false);
             }
             break;
         }
@@ -692,13 +692,13 @@ public class EntitySelection : ProcessingInfoBase
         var lfields = base.getAllFields();
         // Each entry repeats the name, type and id used in getFieldDef. A field added to one list
         // and not the other would be reachable by id but missing from enumeration, or the reverse.
-        lfields.Add(new Fdef("selectionType", PrimitiveType.Uint, 16043750, false, false));
-        lfields.Add(new Fdef("clientId", PrimitiveType.Uint, 2438726, false, false));
-        lfields.Add(new Fdef("clientGroupId", PrimitiveType.Uint, 9057711, false, false));
-        lfields.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
-        lfields.Add(new Fdef("commCellId", PrimitiveType.Uint, 1107017, false, false));
-        lfields.Add(new Fdef("commcellName", PrimitiveType.String, 9493017, false, false));
-        lfields.Add(new Fdef("clientGroupName", PrimitiveType.String, 14011935, false, false));
+        lfields.Add(new Fdef("selectionType", PrimitiveType.UINT, 16043750, false, false));
+        lfields.Add(new Fdef("clientId", PrimitiveType.UINT, 2438726, false, false));
+        lfields.Add(new Fdef("clientGroupId", PrimitiveType.UINT, 9057711, false, false));
+        lfields.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214, false, false));
+        lfields.Add(new Fdef("commCellId", PrimitiveType.UINT, 1107017, false, false));
+        lfields.Add(new Fdef("commcellName", PrimitiveType.STRING, 9493017, false, false));
+        lfields.Add(new Fdef("clientGroupName", PrimitiveType.STRING, 14011935, false, false));
         return lfields;
     }
 
@@ -1041,7 +1041,7 @@ public class SelectionTree : ProcessingInfoBase
             {
                 // Declared as a message type with the repeated flag set to true, matching the
                 // ListAttribute on the property.
-                return new Fdef("entity", PrimitiveType.Message, 10347491, true, false);
+                return new Fdef("entity", PrimitiveType.MESSAGE, 10347491, true, false);
             }
             break;
         }
@@ -1055,7 +1055,7 @@ public class SelectionTree : ProcessingInfoBase
     {
         var lfields = base.getAllFields();
         // The entity field is appended after any base-class fields.
-        lfields.Add(new Fdef("entity", PrimitiveType.Message, 10347491, true, false));
+        lfields.Add(new Fdef("entity", PrimitiveType.MESSAGE, 10347491, true, false));
         return lfields;
     }
 
@@ -1309,7 +1309,7 @@ public class ClientSelection : ProcessingInfoBase
             {
                 // This is a single nested message, so the repeated flag is false, unlike
                 // SelectionTree.entity.
-                return new Fdef("tree", PrimitiveType.Message, 3568542, false, false);
+                return new Fdef("tree", PrimitiveType.MESSAGE, 3568542, false, false);
             }
             break;
         }
@@ -1323,7 +1323,7 @@ public class ClientSelection : ProcessingInfoBase
     {
         var lfields = base.getAllFields();
         // Base-class fields come first and tree is appended last.
-        lfields.Add(new Fdef("tree", PrimitiveType.Message, 3568542, false, false));
+        lfields.Add(new Fdef("tree", PrimitiveType.MESSAGE, 3568542, false, false));
         return lfields;
     }
 
@@ -1732,19 +1732,19 @@ public class WebReportFilters : ProcessingInfoBase
         case 3:
             if (fieldId == 9924293) //***
             {
-                return new Fdef("TreeSelections", PrimitiveType.Message, 9924293, false, false);
+                return new Fdef("TreeSelections", PrimitiveType.MESSAGE, 9924293, false, false);
             }
             break;
         case 4:
             if (fieldId == 2727434) //***
             {
-                return new Fdef("Parameters", PrimitiveType.Message, 2727434, false, false);
+                return new Fdef("Parameters", PrimitiveType.MESSAGE, 2727434, false, false);
             }
             break;
         case 5:
             if (fieldId == 2612665) //***
             {
-                return new Fdef("TopN", PrimitiveType.Message, 2612665, false, false);
+                return new Fdef("TopN", PrimitiveType.MESSAGE, 2612665, false, false);
             }
             break;
         }
@@ -1758,9 +1758,9 @@ public class WebReportFilters : ProcessingInfoBase
     {
         var lfields = base.getAllFields();
         // The three filter fields are appended after the base-class fields, in declaration order.
-        lfields.Add(new Fdef("TreeSelections", PrimitiveType.Message, 9924293, false, false));
-        lfields.Add(new Fdef("Parameters", PrimitiveType.Message, 2727434, false, false));
-        lfields.Add(new Fdef("TopN", PrimitiveType.Message, 2612665, false, false));
+        lfields.Add(new Fdef("TreeSelections", PrimitiveType.MESSAGE, 9924293, false, false));
+        lfields.Add(new Fdef("Parameters", PrimitiveType.MESSAGE, 2727434, false, false));
+        lfields.Add(new Fdef("TopN", PrimitiveType.MESSAGE, 2612665, false, false));
         return lfields;
     }
 

@@ -119,7 +119,7 @@ namespace WebReportMsg {
         		if ((fieldId == 2973779L)) {
         			// true marks contacts as a repeated field, matching the ListAttribute on the
         			// property.
-        			return new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MessageType, 2973779, true, false);
+        			return new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2973779, true, false);
         		}
         	}
         	return base.getFieldDef(fieldId);
@@ -127,7 +127,7 @@ namespace WebReportMsg {
         
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
         	System.Collections.Generic.List<global::XmlManagedMsg.Fdef> list = base.getAllFields();
-        	list.Add(new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MessageType, 2973779, true, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2973779, true, false));
         	return list;
         }
         
@@ -135,13 +135,13 @@ namespace WebReportMsg {
         	int mod1 = fieldId%10;
         	if ((mod1 == 9)) {
         		if ((fieldId == 2973779L)) {
-        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.ListType)) {
+        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.List)) {
         				return new global::XmlManagedMsg.ListAttribute("WebReportMsg.ProfileContactEntity");
         			}
         			if ((attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember)) {
         				return new global::XmlManagedMsg.ProtoMember(2973779L);
         			}
-        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElements)) {
+        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElement)) {
         				return new System.Xml.Serialization.XmlElementAttribute("contacts"){
         					Form = System.Xml.Schema.XmlSchemaForm.Unqualified
         				};

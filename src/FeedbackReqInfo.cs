@@ -23,7 +23,7 @@ namespace WebReportMsg {
         private int ccGroupIdField;
         private bool ccGroupIdFieldSpecified;
         /// <summary>
-        /// Declared as int, not bool; it is read and written as IntType everywhere, so a boxed bool
+        /// Declared as int, not bool; it is read and written as INT everywhere, so a boxed bool
         /// passed to setFieldValue throws.
         /// </summary>
         private int bAllContactField;
@@ -294,28 +294,28 @@ namespace WebReportMsg {
         	int mod1 = fieldId%10;
         	if ((mod1 == 5)) {
         		if ((fieldId == 12650905L)) {
-        			return new global::XmlManagedMsg.Fdef("customerId", global::XmlManagedMsg.PrimitiveType.IntType, 12650905, false, false);
+        			return new global::XmlManagedMsg.Fdef("customerId", global::XmlManagedMsg.PrimitiveType.INT, 12650905, false, false);
         		}
         		if ((fieldId == 16753985L)) {
-        			return new global::XmlManagedMsg.Fdef("bAllContact", global::XmlManagedMsg.PrimitiveType.IntType, 16753985, false, false);
+        			return new global::XmlManagedMsg.Fdef("bAllContact", global::XmlManagedMsg.PrimitiveType.INT, 16753985, false, false);
         		}
         	}
         	else {
         		if ((mod1 == 6)) {
         			if ((fieldId == 4275066L)) {
-        				return new global::XmlManagedMsg.Fdef("ccGroupId", global::XmlManagedMsg.PrimitiveType.IntType, 4275066, false, false);
+        				return new global::XmlManagedMsg.Fdef("ccGroupId", global::XmlManagedMsg.PrimitiveType.INT, 4275066, false, false);
         			}
         		}
         		else {
         			if ((mod1 == 8)) {
         				if ((fieldId == 13245048L)) {
-        					return new global::XmlManagedMsg.Fdef("companyId", global::XmlManagedMsg.PrimitiveType.IntType, 13245048, false, false);
+        					return new global::XmlManagedMsg.Fdef("companyId", global::XmlManagedMsg.PrimitiveType.INT, 13245048, false, false);
         				}
         			}
         			else {
         				if ((mod1 == 9)) {
         					if ((fieldId == 2973779L)) {
-        						return new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MessageType, 2973779, true, false);
+        						return new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2973779, true, false);
         					}
         				}
         			}
@@ -330,17 +330,17 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
         	System.Collections.Generic.List<global::XmlManagedMsg.Fdef> list = base.getAllFields();
-        	list.Add(new global::XmlManagedMsg.Fdef("companyId", global::XmlManagedMsg.PrimitiveType.IntType, 13245048, false, false));
-        	list.Add(new global::XmlManagedMsg.Fdef("customerId", global::XmlManagedMsg.PrimitiveType.IntType, 12650905, false, false));
-        	list.Add(new global::XmlManagedMsg.Fdef("ccGroupId", global::XmlManagedMsg.PrimitiveType.IntType, 4275066, false, false));
-        	list.Add(new global::XmlManagedMsg.Fdef("bAllContact", global::XmlManagedMsg.PrimitiveType.IntType, 16753985, false, false));
-        	list.Add(new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MessageType, 2973779, true, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("companyId", global::XmlManagedMsg.PrimitiveType.INT, 13245048, false, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("customerId", global::XmlManagedMsg.PrimitiveType.INT, 12650905, false, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("ccGroupId", global::XmlManagedMsg.PrimitiveType.INT, 4275066, false, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("bAllContact", global::XmlManagedMsg.PrimitiveType.INT, 16753985, false, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("contacts", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2973779, true, false));
         	return list;
         }
         
         /// <summary>
-        /// Int fields answer ProtoMember and XmlAttribute only; contacts answers ListType,
-        /// ProtoMember and XmlElements; any other request for a known field returns null.
+        /// Int fields answer ProtoMember and XmlAttribute only; contacts answers List,
+        /// ProtoMember and XmlElement; any other request for a known field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
         	int mod1 = fieldId%10;
@@ -391,13 +391,13 @@ namespace WebReportMsg {
         			else {
         				if ((mod1 == 9)) {
         					if ((fieldId == 2973779L)) {
-        						if ((attributeName == global::XmlManagedMsg.AttributeEnum.ListType)) {
+        						if ((attributeName == global::XmlManagedMsg.AttributeEnum.List)) {
         							return new global::XmlManagedMsg.ListAttribute("WebReportMsg.ProfileContactEntity");
         						}
         						if ((attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember)) {
         							return new global::XmlManagedMsg.ProtoMember(2973779L);
         						}
-        						if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElements)) {
+        						if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElement)) {
         							return new System.Xml.Serialization.XmlElementAttribute("contacts"){
         								Form = System.Xml.Schema.XmlSchemaForm.Unqualified
         							};

@@ -118,9 +118,9 @@ namespace WebReportMsg
     {
       switch(fieldId % 10) {
         case 1: if( fieldId == 7404991 ) { 
-                // TMESSAGE with the repeated argument false: one nested message, unlike the
+                // MESSAGE with the repeated argument false: one nested message, unlike the
                 // entities list.
-                return new Fdef("aggregate", PrimitiveType.TMESSAGE, 7404991, false, false);
+                return new Fdef("aggregate", PrimitiveType.MESSAGE, 7404991, false, false);
               }
               break;
       }
@@ -130,7 +130,7 @@ namespace WebReportMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = base.getAllFields();
-      l.Add( new Fdef("aggregate", PrimitiveType.TMESSAGE, 7404991, false, false) );
+      l.Add( new Fdef("aggregate", PrimitiveType.MESSAGE, 7404991, false, false) );
       return l;
     }
 
@@ -141,7 +141,7 @@ namespace WebReportMsg
               switch (attributeName) {
                 // The XmlElement has no name, so the serialiser uses the property name
                 // "aggregate".
-                case AttributeEnum.Proto : return new ProtoMember(7404991); case AttributeEnum.XmlElement : return new XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case AttributeEnum.ProtoMember : return new ProtoMember(7404991); case AttributeEnum.XmlElement : return new XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
               }
               return null;
             }

@@ -335,35 +335,35 @@ namespace WebReportMsg {
 					switch(fieldId) {
 						case 1495662:
 							switch (attributeName) {
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(1495662);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(1495662);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 						case 4738402:
 							switch (attributeName) {
-								case AttributeEnum.DEFAULT_VALUE: return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CustomerUsersInfoType.All };
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(4738402);
-								case AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case AttributeEnum.DefaultValue: return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CustomerUsersInfoType.All };
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(4738402);
+								case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 							} return null;
 					} break;
 				case 3:
 					switch(fieldId) {
 						case 1488383:
 							switch (attributeName) {
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(1488383);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(1488383);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 					} break;
 				case 7:
 					switch(fieldId) {
 						case 10959997:
 							switch (attributeName) {
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(10959997);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10959997);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 						case 3599307:
 							switch (attributeName) {
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(3599307);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3599307);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 					} break;
             } return base.getFieldAttribute(fieldId, attributeName);
@@ -375,10 +375,10 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.PROTO_CONTRACT: return new XmlManagedMsg.ProtoContract();
-				case AttributeEnum.PROTO_CLASS: return new XmlManagedMsg.ProtoClass(1942399933);
-				case AttributeEnum.SERILIZABLE: return new System.SerializableAttribute();
-				case AttributeEnum.XML_ROOT_ATTRIBUTE: return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetCustomerUserGroupsInfoReq") { Namespace = "", IsNullable = false };
+                case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(1942399933);
+				case AttributeEnum.Serializable: return new System.SerializableAttribute();
+				case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetCustomerUserGroupsInfoReq") { Namespace = "", IsNullable = false };
             } return null;
         }
     }

@@ -135,9 +135,9 @@ namespace WebReportMsg {
 							switch (attributeName) {
 								// The element type string must name CustomerUserGroupInfo with its
 								// namespace, matching the ListAttribute on the property.
-								case AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("WebReportMsg.CustomerUserGroupInfo");
-								case AttributeEnum.PROTO_MEMBER: return new XmlManagedMsg.ProtoMember(3507250);
-								case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlElementAttribute("custUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+								case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("WebReportMsg.CustomerUserGroupInfo");
+								case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3507250);
+								case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("custUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							} return null;
 					} break;
             } return base.getFieldAttribute(fieldId, attributeName);
@@ -145,10 +145,10 @@ namespace WebReportMsg {
         
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.PROTO_CONTRACT: return new XmlManagedMsg.ProtoContract();
-				case AttributeEnum.PROTO_CLASS: return new XmlManagedMsg.ProtoClass(1930349713);
-				case AttributeEnum.SERILIZABLE: return new System.SerializableAttribute();
-				case AttributeEnum.XML_ROOT_ATTRIBUTE: return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetCustomerUserGroupsInfoResp") { Namespace = "", IsNullable = false };
+                case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+				case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(1930349713);
+				case AttributeEnum.Serializable: return new System.SerializableAttribute();
+				case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetCustomerUserGroupsInfoResp") { Namespace = "", IsNullable = false };
             } return null;
         }
     }

@@ -163,9 +163,9 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
             case 2:
                 if (fieldId == 11829342) {
-                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.ProtoUint32, (uint) 11829342, false, false);
+                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UINT, (uint) 11829342, false, false);
                 } else if (fieldId == 9971982) {
-                    return new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.ProtoString, (uint) 9971982, false, false);
+                    return new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.STRING, (uint) 9971982, false, false);
                 }
                 break;
             default:
@@ -181,8 +181,8 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.ProtoString, (uint) 9971982, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.ProtoUint32, (uint) 11829342, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.STRING, (uint) 9971982, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UINT, (uint) 11829342, false, false));
             return fields;
         }
 
@@ -225,9 +225,9 @@ namespace WebReportMsg {
                 return new XmlManagedMsg.ProtoClass(1934129252);
             } else if (attributeName == XmlManagedMsg.AttributeEnum.ProtoContract) {
                 return new XmlManagedMsg.ProtoContract();
-            } else if (attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute) {
+            } else if (attributeName == XmlManagedMsg.AttributeEnum.Serializable) {
                 return new System.SerializableAttribute();
-            } else if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute) {
+            } else if (attributeName == XmlManagedMsg.AttributeEnum.XmlRoot) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_GrowthItemData"){
                   Namespace = "",
                   IsNullable = false

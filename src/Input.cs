@@ -295,9 +295,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(11963312);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -310,9 +310,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3373707);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -323,9 +323,9 @@ namespace WebReportMsg
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(9513887);
-                    case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     default:
                         break;
@@ -346,13 +346,13 @@ namespace WebReportMsg
         {
             switch (attributeName)
             {
-            case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+            case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new XmlManagedMsg.ProtoContract();
-            case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+            case XmlManagedMsg.AttributeEnum.ProtoClass:
                 return new XmlManagedMsg.ProtoClass(1933076394);
-            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.XML_ROOT:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_Input") { Namespace = "", IsNullable = false };
             default:
                 break;

@@ -175,7 +175,7 @@ namespace WebReportMsg {
             {
                 if ((fieldId == 7404991))
                 {
-                    return new XmlManagedMsg.Fdef("aggregate", XmlManagedMsg.PrimitiveType.Strukt, 7404991U, false, false);
+                    return new XmlManagedMsg.Fdef("aggregate", XmlManagedMsg.PrimitiveType.MESSAGE, 7404991U, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -191,7 +191,7 @@ namespace WebReportMsg {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = base.getAllFields();
             // Keep this definition identical to the one in getFieldDef and to the ProtoMember id
             // on the property.
-            res.Add(new XmlManagedMsg.Fdef("aggregate", XmlManagedMsg.PrimitiveType.Strukt, 7404991U, false, false));
+            res.Add(new XmlManagedMsg.Fdef("aggregate", XmlManagedMsg.PrimitiveType.MESSAGE, 7404991U, false, false));
             return res;
         }
         /// <summary>
@@ -211,9 +211,9 @@ namespace WebReportMsg {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.protobufAttr:
+                        case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(7404991L);
-                        case XmlManagedMsg.AttributeEnum.xmlElementAttr:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                 Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
@@ -233,15 +233,15 @@ namespace WebReportMsg {
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.protobufContractAttr:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.protobufClassAttr:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     // Must match the ProtoClass id on the class and the id returned by
                     // getClassDef.
                     return new XmlManagedMsg.ProtoClass(1937839635L);
-                case XmlManagedMsg.AttributeEnum.serializableAttr:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.xmlAttr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobDetailView") {
                         Namespace="", IsNullable=false};
             }

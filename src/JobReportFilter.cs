@@ -278,17 +278,17 @@ namespace WebReportMsg
 				case 2:
 					if (fieldId == 9971982)
 					{
-						return new Fdef("entityName",  PrimitiveType.PTstring, (uint)9971982, false, false);
+						return new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false);
 					}
 					if (fieldId == 11829342)
 					{
-						return new Fdef("entityId",  PrimitiveType.PTint, (uint)11829342, false, false);
+						return new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false);
 					}
 				break;
 				case 4:
 					if (fieldId == 5343054)
 					{
-						return new Fdef("order",  PrimitiveType.PTint, (uint)5343054, false, false);
+						return new Fdef("order",  PrimitiveType.INT, (uint)5343054, false, false);
 					}
 				break;
 				case 5:
@@ -296,7 +296,7 @@ namespace WebReportMsg
 					{
 						// The last argument is true only for the enum field. The list flag is the
 						// one that JobReportFilterSet sets for its filters field.
-						return new Fdef("entityType",  PrimitiveType.PTenum, (uint)10173885, false, true);
+						return new Fdef("entityType",  PrimitiveType.ENUM, (uint)10173885, false, true);
 					}
 				break;
 
@@ -309,10 +309,10 @@ namespace WebReportMsg
 			List<Fdef> ret = base.getAllFields();
 			// The order of these entries differs from the digit-based dispatch order. Callers that
 			// need a particular order must look fields up by id rather than by position.
-			ret.Add( new Fdef("entityType",  PrimitiveType.PTenum, (uint)10173885, false, true));
-			ret.Add( new Fdef("entityName",  PrimitiveType.PTstring, (uint)9971982, false, false));
-			ret.Add( new Fdef("entityId",  PrimitiveType.PTint, (uint)11829342, false, false));
-			ret.Add( new Fdef("order",  PrimitiveType.PTint, (uint)5343054, false, false));
+			ret.Add( new Fdef("entityType",  PrimitiveType.ENUM, (uint)10173885, false, true));
+			ret.Add( new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false));
+			ret.Add( new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false));
+			ret.Add( new Fdef("order",  PrimitiveType.INT, (uint)5343054, false, false));
 			return ret;
 		}
 
@@ -326,10 +326,10 @@ namespace WebReportMsg
 					{
 						switch(attributeName)
 						{
-							case AttributeEnum.XMLbookmark:
+							case AttributeEnum.Bookmark:
 								return new XmlManagedMsg.BookmarkAttribute() {
 									key = "name", type = ParameterType.PTstring };
-							case AttributeEnum.XMLserializeAsAttribute:
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() { };
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(9971982);
@@ -340,10 +340,10 @@ namespace WebReportMsg
 					{
 						switch(attributeName)
 						{
-							case AttributeEnum.XMLbookmark:
+							case AttributeEnum.Bookmark:
 								return new XmlManagedMsg.BookmarkAttribute() {
 									key = "id", type = ParameterType.PTint };
-							case AttributeEnum.XMLserializeAsAttribute:
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() { };
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(11829342);
@@ -356,10 +356,10 @@ namespace WebReportMsg
 					{
 						switch(attributeName)
 						{
-							case AttributeEnum.XMLbookmark:
+							case AttributeEnum.Bookmark:
 								return new XmlManagedMsg.BookmarkAttribute() {
 									key = "order", type = ParameterType.PTint };
-							case AttributeEnum.XMLserializeAsAttribute:
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() { };
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(5343054);
@@ -372,10 +372,10 @@ namespace WebReportMsg
 					{
 						switch(attributeName)
 						{
-							case AttributeEnum.XMLbookmark:
+							case AttributeEnum.Bookmark:
 								return new XmlManagedMsg.BookmarkAttribute() {
 									key = "type", type = ParameterType.PTenum, enumClass = "EntityType" };
-							case AttributeEnum.XMLserializeAsAttribute:
+							case AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute() { };
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(10173885);
@@ -396,9 +396,9 @@ namespace WebReportMsg
 					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
 					return new ProtoClass(1941260809);
-				case AttributeEnum.XMLserializable:
+				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.XMLroot:
+				case AttributeEnum.XmlRoot:
 					return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobReportFilter") { Namespace="", IsNullable=false };
 			}
 			return null;

@@ -166,7 +166,7 @@ namespace WebReportMsg
 					{
 						// The fourth argument is true, which marks this as a list field, matching
 						// the List attribute on the property.
-						return new Fdef("filters",  PrimitiveType.PTclass, (uint)1090555, true, false);
+						return new Fdef("filters",  PrimitiveType.MESSAGE, (uint)1090555, true, false);
 					}
 				break;
 
@@ -177,7 +177,7 @@ namespace WebReportMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> ret = base.getAllFields();
-			ret.Add( new Fdef("filters",  PrimitiveType.PTclass, (uint)1090555, true, false));
+			ret.Add( new Fdef("filters",  PrimitiveType.MESSAGE, (uint)1090555, true, false));
 			return ret;
 		}
 
@@ -195,12 +195,12 @@ namespace WebReportMsg
 								return new XmlManagedMsg.ListAttribute("WebReportMsg.JobReportFilter");
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(1090555);
-							case AttributeEnum.XMLbookmark:
+							case AttributeEnum.Bookmark:
 								return new XmlManagedMsg.BookmarkAttribute() {
 									type = ParameterType.PTclass, className = "client.model.generated.WebReport.JobReportFilter" };
 							// filters is written as repeated unqualified "filters" elements, not
 							// as an attribute.
-							case AttributeEnum.XMLserializeAsElement:
+							case AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("filters") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}
 						return null;
@@ -219,9 +219,9 @@ namespace WebReportMsg
 					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
 					return new ProtoClass(1943261593);
-				case AttributeEnum.XMLserializable:
+				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.XMLroot:
+				case AttributeEnum.XmlRoot:
 					return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobReportFilterSet") { Namespace="", IsNullable=false };
 			}
 			return null;

@@ -147,7 +147,7 @@ namespace WebReportMsg
 
                                // The first false marks this as a single value rather than a list,
                                // and the true marks it as an enum.
-                               return new Fdef("style",PrimitiveType.TENUM,9117105,false,true);
+                               return new Fdef("style",PrimitiveType.ENUM,9117105,false,true);
                              }
                }
                break;
@@ -160,7 +160,7 @@ namespace WebReportMsg
   {
     List<Fdef> fields = base.getAllFields();
 
-    fields.Add(new Fdef("style",PrimitiveType.TENUM,9117105,false,true));
+    fields.Add(new Fdef("style",PrimitiveType.ENUM,9117105,false,true));
 
     return fields;
   }
@@ -175,10 +175,10 @@ namespace WebReportMsg
                 case 9117105:{
                                switch(attributeName)
                                {
-                                 case AttributeEnum.PROTO_MEMBER: {
+                                 case AttributeEnum.ProtoMember: {
                                                                     return new ProtoMember(9117105);
                                                                   }
-                                 case AttributeEnum.XML_ATTRIBUTE: {
+                                 case AttributeEnum.XmlAttribute: {
                                                                     // Written as an XML attribute, so the enum's name
                                                                     // appears in the attribute value.
                                                                     return new XmlAttributeAttribute();
@@ -197,16 +197,16 @@ namespace WebReportMsg
   {
     switch(attributeName)
     {
-     case AttributeEnum.PROTO_CONTRACT: {
+     case AttributeEnum.ProtoContract: {
               return    new ProtoContract();
             }
-     case AttributeEnum.PROTO_CLASS: {
+     case AttributeEnum.ProtoClass: {
               return    new ProtoClass(1942212021);
             }
-     case AttributeEnum.SERIALIZABLE: {
+     case AttributeEnum.Serializable: {
               return    new System.SerializableAttribute();
             }
-     case AttributeEnum.XML_ROOT: {
+     case AttributeEnum.XmlRoot: {
               return    new XmlRootAttribute("WebReport_OutcomeProp"){ Namespace="", IsNullable=false};
             }
     }

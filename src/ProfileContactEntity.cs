@@ -150,10 +150,10 @@ namespace WebReportMsg {
         	int mod1 = fieldId%10;
         	if ((mod1 == 7)) {
         		if ((fieldId == 8299867L)) {
-        			return new global::XmlManagedMsg.Fdef("contactId", global::XmlManagedMsg.PrimitiveType.IntType, 8299867, false, false);
+        			return new global::XmlManagedMsg.Fdef("contactId", global::XmlManagedMsg.PrimitiveType.INT, 8299867, false, false);
         		}
         		if ((fieldId == 3373707L)) {
-        			return new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.MessageType, 3373707, false, false);
+        			return new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.MESSAGE, 3373707, false, false);
         		}
         	}
         	return base.getFieldDef(fieldId);
@@ -161,8 +161,8 @@ namespace WebReportMsg {
         
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
         	System.Collections.Generic.List<global::XmlManagedMsg.Fdef> list = base.getAllFields();
-        	list.Add(new global::XmlManagedMsg.Fdef("contactId", global::XmlManagedMsg.PrimitiveType.IntType, 8299867, false, false));
-        	list.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.MessageType, 3373707, false, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("contactId", global::XmlManagedMsg.PrimitiveType.INT, 8299867, false, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.MESSAGE, 3373707, false, false));
         	return list;
         }
         
@@ -173,7 +173,7 @@ namespace WebReportMsg {
         			if ((attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember)) {
         				return new global::XmlManagedMsg.ProtoMember(8299867L);
         			}
-        			// contactId is asked for as an XmlAttribute, name as XmlElements; asking the
+        			// contactId is asked for as an XmlAttribute, name as XmlElement; asking the
         			// wrong kind for a field returns null.
         			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlAttribute)) {
         				return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -184,7 +184,7 @@ namespace WebReportMsg {
         			if ((attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember)) {
         				return new global::XmlManagedMsg.ProtoMember(3373707L);
         			}
-        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElements)) {
+        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElement)) {
         				return new System.Xml.Serialization.XmlElementAttribute(){
         					Form = System.Xml.Schema.XmlSchemaForm.Unqualified
         				};

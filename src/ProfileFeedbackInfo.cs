@@ -719,7 +719,7 @@ namespace WebReportMsg
                     {
                         case _submittedBy :
                         {
-                            return new Fdef( "submittedBy" , PrimitiveType.ClassType, _submittedBy , false,  false);
+                            return new Fdef( "submittedBy" , PrimitiveType.MESSAGE, _submittedBy , false,  false);
                         }
                         default : 
                         {
@@ -736,14 +736,14 @@ namespace WebReportMsg
                     {
                         case _sendNow :
                         {
-                            return new Fdef( "sendNow" , PrimitiveType.BoolType, _sendNow , false,  false);
+                            return new Fdef( "sendNow" , PrimitiveType.BOOL, _sendNow , false,  false);
                         }
                     }
                     switch( fieldId )
                     {
                         case _includeAllContacts :
                         {
-                            return new Fdef( "includeAllContacts" , PrimitiveType.BoolType, _includeAllContacts , false,  false);
+                            return new Fdef( "includeAllContacts" , PrimitiveType.BOOL, _includeAllContacts , false,  false);
                         }
                         default : 
                         {
@@ -758,7 +758,7 @@ namespace WebReportMsg
                     {
                         case _quarterly :
                         {
-                            return new Fdef( "quarterly" , PrimitiveType.BoolType, _quarterly , false,  false);
+                            return new Fdef( "quarterly" , PrimitiveType.BOOL, _quarterly , false,  false);
                         }
                         default : 
                         {
@@ -775,14 +775,14 @@ namespace WebReportMsg
                     {
                         case _company :
                         {
-                            return new Fdef( "company" , PrimitiveType.ClassType, _company , false,  false);
+                            return new Fdef( "company" , PrimitiveType.MESSAGE, _company , false,  false);
                         }
                     }
                     switch( fieldId )
                     {
                         case _group :
                         {
-                            return new Fdef( "group" , PrimitiveType.ClassType, _group , false,  false);
+                            return new Fdef( "group" , PrimitiveType.MESSAGE, _group , false,  false);
                         }
                         default : 
                         {
@@ -797,7 +797,7 @@ namespace WebReportMsg
                     {
                         case _contacts :
                         {
-                            return new Fdef( "contacts" , PrimitiveType.ClassType, _contacts , true , false);
+                            return new Fdef( "contacts" , PrimitiveType.MESSAGE, _contacts , true , false);
                         }
                         default : 
                         {
@@ -820,13 +820,13 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add( new Fdef( "quarterly" , PrimitiveType.BoolType, _quarterly , false,  false) );
-            fieldDefs.Add( new Fdef( "sendNow" , PrimitiveType.BoolType, _sendNow , false,  false) );
-            fieldDefs.Add( new Fdef( "includeAllContacts" , PrimitiveType.BoolType, _includeAllContacts , false,  false) );
-            fieldDefs.Add( new Fdef( "submittedBy" , PrimitiveType.ClassType, _submittedBy , false,  false) );
-            fieldDefs.Add( new Fdef( "company" , PrimitiveType.ClassType, _company , false,  false) );
-            fieldDefs.Add( new Fdef( "contacts" , PrimitiveType.ClassType, _contacts , true , false) );
-            fieldDefs.Add( new Fdef( "group" , PrimitiveType.ClassType, _group , false,  false) );
+            fieldDefs.Add( new Fdef( "quarterly" , PrimitiveType.BOOL, _quarterly , false,  false) );
+            fieldDefs.Add( new Fdef( "sendNow" , PrimitiveType.BOOL, _sendNow , false,  false) );
+            fieldDefs.Add( new Fdef( "includeAllContacts" , PrimitiveType.BOOL, _includeAllContacts , false,  false) );
+            fieldDefs.Add( new Fdef( "submittedBy" , PrimitiveType.MESSAGE, _submittedBy , false,  false) );
+            fieldDefs.Add( new Fdef( "company" , PrimitiveType.MESSAGE, _company , false,  false) );
+            fieldDefs.Add( new Fdef( "contacts" , PrimitiveType.MESSAGE, _contacts , true , false) );
+            fieldDefs.Add( new Fdef( "group" , PrimitiveType.MESSAGE, _group , false,  false) );
             return fieldDefs;
         }
         /// <summary>
@@ -999,7 +999,7 @@ namespace WebReportMsg
                                     // XmlElement("contacts").
                                     return new XmlElementAttribute("contacts"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 }
-                                case AttributeEnum.ListAttribute :
+                                case AttributeEnum.List :
                                 {
                                     return new ListAttribute("WebReportMsg.CustomerContact");
                                 }

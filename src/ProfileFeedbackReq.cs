@@ -125,7 +125,7 @@ namespace WebReportMsg {
         		if ((fieldId == 8027409L)) {
         			// The fourth argument is true only for list fields in these classes; it must
         			// match getAllFields and the ListAttribute.
-        			return new global::XmlManagedMsg.Fdef("feedbackInfoList", global::XmlManagedMsg.PrimitiveType.MessageType, 8027409, true, false);
+        			return new global::XmlManagedMsg.Fdef("feedbackInfoList", global::XmlManagedMsg.PrimitiveType.MESSAGE, 8027409, true, false);
         		}
         	}
         	return base.getFieldDef(fieldId);
@@ -133,7 +133,7 @@ namespace WebReportMsg {
         
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
         	System.Collections.Generic.List<global::XmlManagedMsg.Fdef> list = base.getAllFields();
-        	list.Add(new global::XmlManagedMsg.Fdef("feedbackInfoList", global::XmlManagedMsg.PrimitiveType.MessageType, 8027409, true, false));
+        	list.Add(new global::XmlManagedMsg.Fdef("feedbackInfoList", global::XmlManagedMsg.PrimitiveType.MESSAGE, 8027409, true, false));
         	return list;
         }
         
@@ -141,13 +141,13 @@ namespace WebReportMsg {
         	int mod1 = fieldId%10;
         	if ((mod1 == 9)) {
         		if ((fieldId == 8027409L)) {
-        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.ListType)) {
+        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.List)) {
         				return new global::XmlManagedMsg.ListAttribute("WebReportMsg.ProfileFeedbackInfo");
         			}
         			if ((attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember)) {
         				return new global::XmlManagedMsg.ProtoMember(8027409L);
         			}
-        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElements)) {
+        			if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlElement)) {
         				return new System.Xml.Serialization.XmlElementAttribute("feedbackInfoList"){
         					Form = System.Xml.Schema.XmlSchemaForm.Unqualified
         				};

@@ -357,35 +357,35 @@ namespace WebReportMsg
          }
 
         /// <summary>
-        /// Server and ReportError are described as PrimMessage. All the other fields here are
+        /// Server and ReportError are described as MESSAGE. All the other fields here are
         /// 32-bit unsigned.
         /// </summary>
         public override Fdef getFieldDef( int fieldId ) {
             switch(((int)(fieldId % 10))) {
              case 1:
                  if (fieldId == 3817041) {
-                     return new Fdef("sessionId",PrimitiveType.PrimUInt32,3817041U,false,false);
+                     return new Fdef("sessionId",PrimitiveType.UINT,3817041U,false,false);
                  }
                   break;
              case 2:
                  if (fieldId == 4740372) {
-                     return new Fdef("ReportError",PrimitiveType.PrimMessage,4740372U,false,false);
+                     return new Fdef("ReportError",PrimitiveType.MESSAGE,4740372U,false,false);
                  }
                   break;
              case 4:
                  if (fieldId == 2829894) {
-                     return new Fdef("userId",PrimitiveType.PrimUInt32,2829894U,false,false);
+                     return new Fdef("userId",PrimitiveType.UINT,2829894U,false,false);
                  }
                   break;
              case 9:
                  if (fieldId == 14748259) {
-                     return new Fdef("browserId",PrimitiveType.PrimUInt32,14748259U,false,false);
+                     return new Fdef("browserId",PrimitiveType.UINT,14748259U,false,false);
                  }
                  if (fieldId == 6757219) {
-                     return new Fdef("Server",PrimitiveType.PrimMessage,6757219U,false,false);
+                     return new Fdef("Server",PrimitiveType.MESSAGE,6757219U,false,false);
                  }
                  if (fieldId == 4974869) {
-                     return new Fdef("localeId",PrimitiveType.PrimUInt32,4974869U,false,false);
+                     return new Fdef("localeId",PrimitiveType.UINT,4974869U,false,false);
                  }
                   break;
 
@@ -399,12 +399,12 @@ namespace WebReportMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
              List<Fdef> allFields = base.getAllFields();
-             allFields.Add(new Fdef("browserId",PrimitiveType.PrimUInt32,14748259U,false,false));
-             allFields.Add(new Fdef("sessionId",PrimitiveType.PrimUInt32,3817041U,false,false));
-             allFields.Add(new Fdef("userId",PrimitiveType.PrimUInt32,2829894U,false,false));
-             allFields.Add(new Fdef("localeId",PrimitiveType.PrimUInt32,4974869U,false,false));
-             allFields.Add(new Fdef("Server",PrimitiveType.PrimMessage,6757219U,false,false));
-             allFields.Add(new Fdef("ReportError",PrimitiveType.PrimMessage,4740372U,false,false));
+             allFields.Add(new Fdef("browserId",PrimitiveType.UINT,14748259U,false,false));
+             allFields.Add(new Fdef("sessionId",PrimitiveType.UINT,3817041U,false,false));
+             allFields.Add(new Fdef("userId",PrimitiveType.UINT,2829894U,false,false));
+             allFields.Add(new Fdef("localeId",PrimitiveType.UINT,4974869U,false,false));
+             allFields.Add(new Fdef("Server",PrimitiveType.MESSAGE,6757219U,false,false));
+             allFields.Add(new Fdef("ReportError",PrimitiveType.MESSAGE,4740372U,false,false));
              return allFields;
         }
 

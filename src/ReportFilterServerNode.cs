@@ -454,12 +454,12 @@ namespace WebReportMsg {
                     if (fieldId != 2606190) break;
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                        case XmlManagedMsg.AttributeEnum.DefaultValue:
                             return new XmlManagedMsg.DefaultValueAttribute {defaultValue = ""};
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(2606190);
                     }
-                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
@@ -468,12 +468,12 @@ namespace WebReportMsg {
                     if (fieldId != 12345684) break;
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.ListAttribute:
+                        case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("WebReportMsg.ReportFilterClientGroupNode");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(12345684);
                     }
-                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute)
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement)
                     {
                         return new System.Xml.Serialization.XmlElementAttribute("ClientGroup") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
@@ -482,12 +482,12 @@ namespace WebReportMsg {
                     if (fieldId != 3371966) break;
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                        case XmlManagedMsg.AttributeEnum.DefaultValue:
                             return new XmlManagedMsg.DefaultValueAttribute {defaultValue = 0};
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(3371966);
                     }
-                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
@@ -497,12 +497,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = 0};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1107017);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -511,12 +511,12 @@ namespace WebReportMsg {
                     if (fieldId != 7856107) break;
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.ListAttribute:
+                        case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("WebReportMsg.ReportFilterClientNode");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(7856107);
                     }
-                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute)
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement)
                     {
                         return new System.Xml.Serialization.XmlElementAttribute("Client") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
@@ -538,9 +538,9 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1929381047);
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterServerNode") {Namespace = "", IsNullable = false};
             }
             return null;

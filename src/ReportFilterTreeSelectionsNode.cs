@@ -159,11 +159,11 @@ namespace WebReportMsg {
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 3864480)) {
                     // The true flag appears only on the list field, next to
-                    // PrimitiveType.kMessage.
-                    return new XMLMSG.Fdef("Items", XMLMSG.PrimitiveType.kMessage, 3864480, true, false);
+                    // PrimitiveType.MESSAGE.
+                    return new XMLMSG.Fdef("Items", XMLMSG.PrimitiveType.MESSAGE, 3864480, true, false);
                 }
                 if ((fieldId == 3575610)) {
-                    return new XMLMSG.Fdef("type", XMLMSG.PrimitiveType.kInt, 3575610, false, false);
+                    return new XMLMSG.Fdef("type", XMLMSG.PrimitiveType.INT, 3575610, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -175,8 +175,8 @@ namespace WebReportMsg {
         /// </summary>
         public override List<XMLMSG.Fdef> getAllFields() {
             List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("type", XMLMSG.PrimitiveType.kInt, 3575610, false, false));
-            retval.Add(new XMLMSG.Fdef("Items", XMLMSG.PrimitiveType.kMessage, 3864480, true, false));
+            retval.Add(new XMLMSG.Fdef("type", XMLMSG.PrimitiveType.INT, 3575610, false, false));
+            retval.Add(new XMLMSG.Fdef("Items", XMLMSG.PrimitiveType.MESSAGE, 3864480, true, false));
             return retval;
         }
         
@@ -184,7 +184,7 @@ namespace WebReportMsg {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 3864480)) {
-                    if ((XMLMSG.AttributeEnum.kBookmark == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.Bookmark == attributeName)) {
                         // The className is a fixed string handed to the message layer and is not
                         // checked against any type here.
                         return new XMLMSG.BookmarkAttribute {
@@ -192,27 +192,27 @@ namespace WebReportMsg {
                             type = XMLMSG.ParameterType.StrPyObject, 
                             className = "client.model.generated.WebReport.ReportFilterItemsNode"};
                     }
-                    if ((XMLMSG.AttributeEnum.kXmlElement == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.XmlElement == attributeName)) {
                         return new System.Xml.Serialization.XmlElementAttribute("Items") {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
-                    if ((XMLMSG.AttributeEnum.kList == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.List == attributeName)) {
                         return new XMLMSG.ListAttribute("WebReportMsg.ReportFilterItemsNode");
                     }
-                    if ((XMLMSG.AttributeEnum.kProtoMember == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
                         return new XMLMSG.ProtoMember(3864480);
                     }
                     return null;
                 }
                 if ((fieldId == 3575610)) {
-                    if ((XMLMSG.AttributeEnum.kDefaultValue == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
                         return new XMLMSG.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.kProtoMember == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
                         return new XMLMSG.ProtoMember(3575610);
                     }
-                    if ((XMLMSG.AttributeEnum.kXmlAttribute == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -222,16 +222,16 @@ namespace WebReportMsg {
         }
         
         public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.kProtoContract == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
                 return new XMLMSG.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.kProtoClass == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
                 return new XMLMSG.ProtoClass(1929380944);
             }
-            if ((XMLMSG.AttributeEnum.kSerializable == attributeName)) {
+            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.kXmlRoot == attributeName)) {
+            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterTreeSelectionsNode") {
                     Namespace = "", 
                     IsNullable = false};

@@ -367,28 +367,28 @@ namespace WebReportMsg
             switch(((int)(fieldId % 10))) {
              case 1:
                  if (fieldId == 3817041) {
-                     return new Fdef("sessionId",PrimitiveType.PrimUInt32,3817041U,false,false);
+                     return new Fdef("sessionId",PrimitiveType.UINT,3817041U,false,false);
                  }
                   break;
              case 4:
                  if (fieldId == 2829894) {
-                     return new Fdef("userId",PrimitiveType.PrimUInt32,2829894U,false,false);
+                     return new Fdef("userId",PrimitiveType.UINT,2829894U,false,false);
                  }
                   break;
              case 5:
                  if (fieldId == 12367535) {
-                     return new Fdef("summaryLogSuffix",PrimitiveType.PrimString,12367535U,false,false);
+                     return new Fdef("summaryLogSuffix",PrimitiveType.STRING,12367535U,false,false);
                  }
                   break;
              case 9:
                  if (fieldId == 14748259) {
-                     return new Fdef("browserId",PrimitiveType.PrimUInt32,14748259U,false,false);
+                     return new Fdef("browserId",PrimitiveType.UINT,14748259U,false,false);
                  }
                  if (fieldId == 9816329) {
-                     return new Fdef("summaryPageReq",PrimitiveType.PrimInt32,9816329U,false,false);
+                     return new Fdef("summaryPageReq",PrimitiveType.INT,9816329U,false,false);
                  }
                  if (fieldId == 4974869) {
-                     return new Fdef("localeId",PrimitiveType.PrimUInt32,4974869U,false,false);
+                     return new Fdef("localeId",PrimitiveType.UINT,4974869U,false,false);
                  }
                   break;
 
@@ -401,12 +401,12 @@ namespace WebReportMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
              List<Fdef> allFields = base.getAllFields();
-             allFields.Add(new Fdef("browserId",PrimitiveType.PrimUInt32,14748259U,false,false));
-             allFields.Add(new Fdef("summaryLogSuffix",PrimitiveType.PrimString,12367535U,false,false));
-             allFields.Add(new Fdef("sessionId",PrimitiveType.PrimUInt32,3817041U,false,false));
-             allFields.Add(new Fdef("summaryPageReq",PrimitiveType.PrimInt32,9816329U,false,false));
-             allFields.Add(new Fdef("userId",PrimitiveType.PrimUInt32,2829894U,false,false));
-             allFields.Add(new Fdef("localeId",PrimitiveType.PrimUInt32,4974869U,false,false));
+             allFields.Add(new Fdef("browserId",PrimitiveType.UINT,14748259U,false,false));
+             allFields.Add(new Fdef("summaryLogSuffix",PrimitiveType.STRING,12367535U,false,false));
+             allFields.Add(new Fdef("sessionId",PrimitiveType.UINT,3817041U,false,false));
+             allFields.Add(new Fdef("summaryPageReq",PrimitiveType.INT,9816329U,false,false));
+             allFields.Add(new Fdef("userId",PrimitiveType.UINT,2829894U,false,false));
+             allFields.Add(new Fdef("localeId",PrimitiveType.UINT,4974869U,false,false));
              return allFields;
         }
 

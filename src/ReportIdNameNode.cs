@@ -277,12 +277,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = 0};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3355);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -294,12 +294,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = ""};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3373707);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -322,9 +322,9 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1929380848);
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportIdNameNode") {Namespace = "", IsNullable = false};
             }
             return null;

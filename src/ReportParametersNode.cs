@@ -121,7 +121,7 @@ namespace WebReportMsg {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 10611790)) {
-                    return new XMLMSG.Fdef("PC_Cell", XMLMSG.PrimitiveType.kMessage, 10611790, true, false);
+                    return new XMLMSG.Fdef("PC_Cell", XMLMSG.PrimitiveType.MESSAGE, 10611790, true, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -129,25 +129,25 @@ namespace WebReportMsg {
         
         public override List<XMLMSG.Fdef> getAllFields() {
             List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("PC_Cell", XMLMSG.PrimitiveType.kMessage, 10611790, true, false));
+            retval.Add(new XMLMSG.Fdef("PC_Cell", XMLMSG.PrimitiveType.MESSAGE, 10611790, true, false));
             return retval;
         }
         
         /// <summary>
         /// Unlike Items in the filter tree message, PC_Cell has no Bookmark attribute, so a
-        /// kBookmark request returns null.
+        /// Bookmark request returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XMLMSG.AttributeEnum attributeName) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 10611790)) {
-                    if ((XMLMSG.AttributeEnum.kList == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.List == attributeName)) {
                         return new XMLMSG.ListAttribute("WebReportMsg.ReportParameterCellNode");
                     }
-                    if ((XMLMSG.AttributeEnum.kProtoMember == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
                         return new XMLMSG.ProtoMember(10611790);
                     }
-                    if ((XMLMSG.AttributeEnum.kXmlElement == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.XmlElement == attributeName)) {
                         return new System.Xml.Serialization.XmlElementAttribute("PC_Cell") {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
@@ -158,16 +158,16 @@ namespace WebReportMsg {
         }
         
         public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.kProtoContract == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
                 return new XMLMSG.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.kProtoClass == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
                 return new XMLMSG.ProtoClass(1929380972);
             }
-            if ((XMLMSG.AttributeEnum.kSerializable == attributeName)) {
+            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.kXmlRoot == attributeName)) {
+            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportParametersNode") {
                     Namespace = "", 
                     IsNullable = false};

@@ -392,12 +392,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = 0};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(8978431);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -409,12 +409,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = 0};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(6609082);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -426,12 +426,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = 0};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(9607465);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -441,12 +441,12 @@ namespace WebReportMsg {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
+                            case XmlManagedMsg.AttributeEnum.DefaultValue:
                                 return new XmlManagedMsg.DefaultValueAttribute {defaultValue = ""};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(11309425);
                         }
-                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)
+                        if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)
                         {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -469,9 +469,9 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1929380846);
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportRowCellNode") {Namespace = "", IsNullable = false};
             }
             return null;

@@ -120,7 +120,7 @@ namespace WebReportMsg {
                 if ((fieldId == 5823305)) {
                     // The two false flags match the Fdef built in getAllFields; keep both in step
                     // when the field changes.
-                    return new XMLMSG.Fdef("number", XMLMSG.PrimitiveType.kInt, 5823305, false, false);
+                    return new XMLMSG.Fdef("number", XMLMSG.PrimitiveType.INT, 5823305, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -128,7 +128,7 @@ namespace WebReportMsg {
         
         public override System.Collections.Generic.List<XMLMSG.Fdef> getAllFields() {
             System.Collections.Generic.List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("number", XMLMSG.PrimitiveType.kInt, 5823305, false, false));
+            retval.Add(new XMLMSG.Fdef("number", XMLMSG.PrimitiveType.INT, 5823305, false, false));
             return retval;
         }
         
@@ -136,14 +136,14 @@ namespace WebReportMsg {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 5)) {
                 if ((fieldId == 5823305)) {
-                    if ((XMLMSG.AttributeEnum.kDefaultValue == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
                         return new XMLMSG.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.kProtoMember == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
                         return new XMLMSG.ProtoMember(5823305);
                     }
-                    if ((XMLMSG.AttributeEnum.kXmlAttribute == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     // The field is known, but other attribute kinds have no value for it, so the
@@ -155,16 +155,16 @@ namespace WebReportMsg {
         }
         
         public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.kProtoContract == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
                 return new XMLMSG.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.kProtoClass == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
                 return new XMLMSG.ProtoClass(1929380851);
             }
-            if ((XMLMSG.AttributeEnum.kSerializable == attributeName)) {
+            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.kXmlRoot == attributeName)) {
+            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportTopNClauseNode") {
                     Namespace = "", 
                     IsNullable = false};

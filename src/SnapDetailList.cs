@@ -213,7 +213,7 @@ namespace WebReportMsg {
             case 0: 
                 if(fieldId==13509400){ 
                     // The true flag marks a repeated field; the scalar fields pass false.
-                    return new Fdef("snapDetails", PrimitiveType.CLASS, 13509400, true, false); 
+                    return new Fdef("snapDetails", PrimitiveType.MESSAGE, 13509400, true, false); 
                 } 
                 break; 
             case 1: 
@@ -237,7 +237,7 @@ namespace WebReportMsg {
             System.Collections.Generic.List<Fdef> rtn = base.getAllFields(); 
             rtn.Add(new Fdef("pageNo", PrimitiveType.UINT, 10880176, false, false)); 
             rtn.Add(new Fdef("totalSnaps", PrimitiveType.UINT, 4761861, false, false)); 
-            rtn.Add(new Fdef("snapDetails", PrimitiveType.CLASS, 13509400, true, false)); 
+            rtn.Add(new Fdef("snapDetails", PrimitiveType.MESSAGE, 13509400, true, false)); 
             return rtn; 
         } 
         /// <summary>
@@ -249,7 +249,7 @@ namespace WebReportMsg {
             case 0: 
                 if(fieldId==13509400) { 
                     switch(attributeName) { 
-                        case AttributeEnum.ListAttribute: 
+                        case AttributeEnum.List: 
                             return new XmlManagedMsg.ListAttribute("WebReportMsg.SnapDetailItem"); 
                         case AttributeEnum.ProtoMember: 
                             return new XmlManagedMsg.ProtoMember(13509400L); 

@@ -835,7 +835,7 @@ namespace WebReportMsg
                     {
                         case _submittedBy :
                         {
-                            return new Fdef( "submittedBy" , PrimitiveType.ClassType, _submittedBy , false,  false);
+                            return new Fdef( "submittedBy" , PrimitiveType.MESSAGE, _submittedBy , false,  false);
                         }
                         default : 
                         {
@@ -850,7 +850,7 @@ namespace WebReportMsg
                     {
                         case _emailTo :
                         {
-                            return new Fdef( "emailTo" , PrimitiveType.StringType, _emailTo , false,  false);
+                            return new Fdef( "emailTo" , PrimitiveType.STRING, _emailTo , false,  false);
                         }
                         default : 
                         {
@@ -866,7 +866,7 @@ namespace WebReportMsg
                         case _customers :
                         {
                             // The list flag is true because customers is a List of entities.
-                            return new Fdef( "customers" , PrimitiveType.ClassType, _customers , true , false);
+                            return new Fdef( "customers" , PrimitiveType.MESSAGE, _customers , true , false);
                         }
                         default : 
                         {
@@ -881,7 +881,7 @@ namespace WebReportMsg
                     {
                         case _status :
                         {
-                            return new Fdef( "status" , PrimitiveType.IntType, _status , false,  false);
+                            return new Fdef( "status" , PrimitiveType.INT, _status , false,  false);
                         }
                         default : 
                         {
@@ -896,7 +896,7 @@ namespace WebReportMsg
                     {
                         case _companies :
                         {
-                            return new Fdef( "companies" , PrimitiveType.ClassType, _companies , true , false);
+                            return new Fdef( "companies" , PrimitiveType.MESSAGE, _companies , true , false);
                         }
                         default : 
                         {
@@ -911,7 +911,7 @@ namespace WebReportMsg
                     {
                         case _parameter1 :
                         {
-                            return new Fdef( "parameter1" , PrimitiveType.StringType, _parameter1 , false,  false);
+                            return new Fdef( "parameter1" , PrimitiveType.STRING, _parameter1 , false,  false);
                         }
                         default : 
                         {
@@ -926,7 +926,7 @@ namespace WebReportMsg
                     {
                         case _parameter2 :
                         {
-                            return new Fdef( "parameter2" , PrimitiveType.IntType, _parameter2 , false,  false);
+                            return new Fdef( "parameter2" , PrimitiveType.INT, _parameter2 , false,  false);
                         }
                         default : 
                         {
@@ -951,13 +951,13 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add( new Fdef( "emailTo" , PrimitiveType.StringType, _emailTo , false,  false) );
-            fieldDefs.Add( new Fdef( "parameter2" , PrimitiveType.IntType, _parameter2 , false,  false) );
-            fieldDefs.Add( new Fdef( "status" , PrimitiveType.IntType, _status , false,  false) );
-            fieldDefs.Add( new Fdef( "parameter1" , PrimitiveType.StringType, _parameter1 , false,  false) );
-            fieldDefs.Add( new Fdef( "submittedBy" , PrimitiveType.ClassType, _submittedBy , false,  false) );
-            fieldDefs.Add( new Fdef( "companies" , PrimitiveType.ClassType, _companies , true , false) );
-            fieldDefs.Add( new Fdef( "customers" , PrimitiveType.ClassType, _customers , true , false) );
+            fieldDefs.Add( new Fdef( "emailTo" , PrimitiveType.STRING, _emailTo , false,  false) );
+            fieldDefs.Add( new Fdef( "parameter2" , PrimitiveType.INT, _parameter2 , false,  false) );
+            fieldDefs.Add( new Fdef( "status" , PrimitiveType.INT, _status , false,  false) );
+            fieldDefs.Add( new Fdef( "parameter1" , PrimitiveType.STRING, _parameter1 , false,  false) );
+            fieldDefs.Add( new Fdef( "submittedBy" , PrimitiveType.MESSAGE, _submittedBy , false,  false) );
+            fieldDefs.Add( new Fdef( "companies" , PrimitiveType.MESSAGE, _companies , true , false) );
+            fieldDefs.Add( new Fdef( "customers" , PrimitiveType.MESSAGE, _customers , true , false) );
             return fieldDefs;
         }
         /// <summary>
@@ -1042,7 +1042,7 @@ namespace WebReportMsg
                                     // the property's XmlElement.
                                     return new XmlElementAttribute("customers"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 }
-                                case AttributeEnum.ListAttribute :
+                                case AttributeEnum.List :
                                 {
                                     return new ListAttribute("CvEntitiesMsg.ClientGroupEntity");
                                 }
@@ -1098,7 +1098,7 @@ namespace WebReportMsg
                                 {
                                     return new XmlElementAttribute("companies"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 }
-                                case AttributeEnum.ListAttribute :
+                                case AttributeEnum.List :
                                 {
                                     return new ListAttribute("CvEntitiesMsg.UserGroupEntity");
                                 }

@@ -158,7 +158,7 @@ namespace WebReportMsg {
                 case 5:
                     switch(fieldId) {
                         case 9279425: // for class StorageSummaryMatrix, field matrix type is LIST
-                            return new Fdef("matrix", (int) PrimitiveType.LIST, 9279425, true, false);
+                            return new Fdef("matrix", PrimitiveType.LIST, 9279425, true, false);
                         default:
                             return base.getFieldDef(fieldId);
                     }
@@ -171,7 +171,7 @@ namespace WebReportMsg {
             System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
             // Base fields come first and this class appends its own, so matrix is always last in
             // the list.
-            fdefList.Add(new Fdef("matrix", (int) PrimitiveType.LIST, 9279425, true, false));
+            fdefList.Add(new Fdef("matrix", PrimitiveType.LIST, 9279425, true, false));
             return fdefList;
         }
 
@@ -181,11 +181,11 @@ namespace WebReportMsg {
                     switch(fieldId) {
                         case 9279425:
                             switch(attributeName) {
-                                case AttributeEnum.XmlManagedMsgListAttribute:
+                                case AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("WebReportMsg.StorageSummaryEntity");
-                                case AttributeEnum.XmlManagedMsgProtoMember:
+                                case AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(9279425);
-                                case AttributeEnum.XmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("matrix") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 default:
                                     // Only the three attributes declared on the property are
@@ -203,13 +203,13 @@ namespace WebReportMsg {
 
         public override System.Attribute getClassAttribute(AttributeEnum attributeName){            
             switch(attributeName) {
-                case AttributeEnum.XmlManagedMsgProtoContract:
+                case AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case AttributeEnum.XmlManagedMsgProtoClass:
+                case AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(1944688748);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     // These values repeat the class-level attributes and must be kept in step with
                     // them when the root name or class id changes.
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_StorageSummaryMatrix") { Namespace="", IsNullable=false };

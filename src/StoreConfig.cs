@@ -240,21 +240,21 @@ namespace WebReportMsg {
                     switch (fieldId)
                     {
                         case 8664244: 
-                            return new Fdef("featureList", PrimitiveType.ePST_INT, 8664244, true, false);
+                            return new Fdef("featureList", PrimitiveType.INT, 8664244, true, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 7858148: 
-                            return new Fdef("miscProps", PrimitiveType.ePST_STRUCT, 7858148, true, false);
+                            return new Fdef("miscProps", PrimitiveType.MESSAGE, 7858148, true, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 15778439: 
-                            return new Fdef("storeCSVersion", PrimitiveType.ePST_STRUCT, 15778439, false, false);
+                            return new Fdef("storeCSVersion", PrimitiveType.MESSAGE, 15778439, false, false);
                     }
                     break;
             }
@@ -263,9 +263,9 @@ namespace WebReportMsg {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("featureList", PrimitiveType.ePST_INT, 8664244, true, false));
-            ret.Add(new Fdef("miscProps", PrimitiveType.ePST_STRUCT, 7858148, true, false));
-            ret.Add(new Fdef("storeCSVersion", PrimitiveType.ePST_STRUCT, 15778439, false, false));
+            ret.Add(new Fdef("featureList", PrimitiveType.INT, 8664244, true, false));
+            ret.Add(new Fdef("miscProps", PrimitiveType.MESSAGE, 7858148, true, false));
+            ret.Add(new Fdef("storeCSVersion", PrimitiveType.MESSAGE, 15778439, false, false));
 
             return ret;
         }
@@ -283,11 +283,11 @@ namespace WebReportMsg {
                         case 8664244:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eListAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("int");
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(8664244);
-                                case AttributeEnum.eXmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("featureList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
                             return null;
@@ -299,11 +299,11 @@ namespace WebReportMsg {
                         case 7858148:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eListAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("CvEntitiesMsg.NameValue");
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(7858148);
-                                case AttributeEnum.eXmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("miscProps"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
                             return null;
@@ -315,9 +315,9 @@ namespace WebReportMsg {
                         case 15778439:
                             switch (attributeName)
                             {
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(15778439);
-                                case AttributeEnum.eXmlElementAttribute:
+                                case AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             }
                             return null;
@@ -330,13 +330,13 @@ namespace WebReportMsg {
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName)
             {
-                case AttributeEnum.eProtoContractAttribute:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.eProtoClassAttribute:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1943610211);
-                case AttributeEnum.eSerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.eXmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_StoreConfig"){Namespace="", IsNullable=false};
             }
             return null;

@@ -189,10 +189,10 @@ namespace WebReportMsg {
                 case 7302182:
                     // The fourth argument is true only for this list field, matching the
                     // ListAttribute on the property.
-                    return new Fdef("tagInfoList", PrimitiveType.Class, 7302182, true, false);
+                    return new Fdef("tagInfoList", PrimitiveType.MESSAGE, 7302182, true, false);
                     break;
                 case 13334585:
-                    return new Fdef("errorString", PrimitiveType.String, 13334585, false, false);
+                    return new Fdef("errorString", PrimitiveType.STRING, 13334585, false, false);
                     break;
                 default:
                     return base.getFieldDef(fieldId);
@@ -205,8 +205,8 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new Fdef("errorString", PrimitiveType.String, 13334585, false, false));
-            fdefList.Add(new Fdef("tagInfoList", PrimitiveType.Class, 7302182, true, false));
+            fdefList.Add(new Fdef("errorString", PrimitiveType.STRING, 13334585, false, false));
+            fdefList.Add(new Fdef("tagInfoList", PrimitiveType.MESSAGE, 7302182, true, false));
             return fdefList;
         }
 
@@ -216,13 +216,13 @@ namespace WebReportMsg {
                 case 7302182:
                     switch(attributeName)
                     {
-                        case AttributeEnum.ListAttribute:
+                        case AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("WebReportMsg.ReportTagAssoc");
                             break;
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(7302182);
                             break;
-                        case AttributeEnum.XmlElementAttribute:
+                        case AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("tagInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             break;
                         default:
@@ -236,7 +236,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(13334585);
                             break;
-                        case AttributeEnum.XmlAttributeAttribute:
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             break;
                         default:
@@ -262,7 +262,7 @@ namespace WebReportMsg {
                 case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                     break;
-                case AttributeEnum.XmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_TagViewEditResp") { Namespace="", IsNullable=false };
                     break;
                 default:

@@ -252,16 +252,16 @@ namespace WebReportMsg {
             switch(fieldId)
             {
                 case 1495662:
-                    return new Fdef("commcell", PrimitiveType.Class, 1495662, false, false);
+                    return new Fdef("commcell", PrimitiveType.MESSAGE, 1495662, false, false);
                     break;
                 case 1488383:
-                    return new Fdef("ccGroup", PrimitiveType.Class, 1488383, false, false);
+                    return new Fdef("ccGroup", PrimitiveType.MESSAGE, 1488383, false, false);
                     break;
                 case 10959997:
-                    return new Fdef("company", PrimitiveType.Class, 10959997, false, false);
+                    return new Fdef("company", PrimitiveType.MESSAGE, 10959997, false, false);
                     break;
                 case 4565160:
-                    return new Fdef("commUniqId", PrimitiveType.Int, 4565160, false, false);
+                    return new Fdef("commUniqId", PrimitiveType.INT, 4565160, false, false);
                     break;
                 default:
                     return base.getFieldDef(fieldId);
@@ -275,10 +275,10 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new Fdef("commUniqId", PrimitiveType.Int, 4565160, false, false));
-            fdefList.Add(new Fdef("commcell", PrimitiveType.Class, 1495662, false, false));
-            fdefList.Add(new Fdef("ccGroup", PrimitiveType.Class, 1488383, false, false));
-            fdefList.Add(new Fdef("company", PrimitiveType.Class, 10959997, false, false));
+            fdefList.Add(new Fdef("commUniqId", PrimitiveType.INT, 4565160, false, false));
+            fdefList.Add(new Fdef("commcell", PrimitiveType.MESSAGE, 1495662, false, false));
+            fdefList.Add(new Fdef("ccGroup", PrimitiveType.MESSAGE, 1488383, false, false));
+            fdefList.Add(new Fdef("company", PrimitiveType.MESSAGE, 10959997, false, false));
             return fdefList;
         }
 
@@ -291,7 +291,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(1495662);
                             break;
-                        case AttributeEnum.XmlElementAttribute:
+                        case AttributeEnum.XmlElement:
                             // No element name is given, so XmlSerializer uses the property name
                             // commcell as the element name.
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -307,7 +307,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(1488383);
                             break;
-                        case AttributeEnum.XmlElementAttribute:
+                        case AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             break;
                         default:
@@ -321,7 +321,7 @@ namespace WebReportMsg {
                         case AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(10959997);
                             break;
-                        case AttributeEnum.XmlElementAttribute:
+                        case AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             break;
                         default:
@@ -337,7 +337,7 @@ namespace WebReportMsg {
                             break;
                         // commUniqId is written as an XML attribute while the three entities are
                         // written as child elements.
-                        case AttributeEnum.XmlAttributeAttribute:
+                        case AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             break;
                         default:
@@ -366,7 +366,7 @@ namespace WebReportMsg {
                 case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                     break;
-                case AttributeEnum.XmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_TaskCommCells") { Namespace="", IsNullable=false };
                     break;
                 default:

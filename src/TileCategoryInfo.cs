@@ -214,7 +214,7 @@ namespace WebReportMsg
                {
                 case 6618281:{
 
-                               return new Fdef("categoryName",PrimitiveType.TSTRING,6618281,false,false);
+                               return new Fdef("categoryName",PrimitiveType.STRING,6618281,false,false);
                              }
                }
                break;
@@ -224,7 +224,7 @@ namespace WebReportMsg
                {
                 case 4685497:{
 
-                               return new Fdef("categoryId",PrimitiveType.TINT,4685497,false,false);
+                               return new Fdef("categoryId",PrimitiveType.INT,4685497,false,false);
                              }
                }
                break;
@@ -238,8 +238,8 @@ namespace WebReportMsg
     // The base fields come first and this class's own fields are appended after them.
     List<Fdef> fields = base.getAllFields();
 
-    fields.Add(new Fdef("categoryName",PrimitiveType.TSTRING,6618281,false,false));
-    fields.Add(new Fdef("categoryId",PrimitiveType.TINT,4685497,false,false));
+    fields.Add(new Fdef("categoryName",PrimitiveType.STRING,6618281,false,false));
+    fields.Add(new Fdef("categoryId",PrimitiveType.INT,4685497,false,false));
 
     return fields;
   }
@@ -254,10 +254,10 @@ namespace WebReportMsg
                 case 6618281:{
                                switch(attributeName)
                                {
-                                 case AttributeEnum.PROTO_MEMBER: {
+                                 case AttributeEnum.ProtoMember: {
                                                                     return new ProtoMember(6618281);
                                                                   }
-                                 case AttributeEnum.XML_ATTRIBUTE: {
+                                 case AttributeEnum.XmlAttribute: {
                                                                     return new XmlAttributeAttribute();
                                                                   }
                                }
@@ -272,10 +272,10 @@ namespace WebReportMsg
                 case 4685497:{
                                switch(attributeName)
                                {
-                                 case AttributeEnum.PROTO_MEMBER: {
+                                 case AttributeEnum.ProtoMember: {
                                                                     return new ProtoMember(4685497);
                                                                   }
-                                 case AttributeEnum.XML_ATTRIBUTE: {
+                                 case AttributeEnum.XmlAttribute: {
                                                                     return new XmlAttributeAttribute();
                                                                   }
                                }
@@ -292,16 +292,16 @@ namespace WebReportMsg
   {
     switch(attributeName)
     {
-     case AttributeEnum.PROTO_CONTRACT: {
+     case AttributeEnum.ProtoContract: {
               return    new ProtoContract();
             }
-     case AttributeEnum.PROTO_CLASS: {
+     case AttributeEnum.ProtoClass: {
               return    new ProtoClass(1934376122);
             }
-     case AttributeEnum.SERIALIZABLE: {
+     case AttributeEnum.Serializable: {
               return    new System.SerializableAttribute();
             }
-     case AttributeEnum.XML_ROOT: {
+     case AttributeEnum.XmlRoot: {
               return    new XmlRootAttribute("WebReport_TileCategoryInfo"){ Namespace="", IsNullable=false};
             }
     }

@@ -297,7 +297,7 @@ namespace WebReportMsg
                                // lists below pass true then false. OutcomeProp's single enum field
                                // passes false then true, which places true in the first flag with
                                // the lists and in the second with the enum fields.
-                               return new Fdef("status",PrimitiveType.TENUM,13488114,true,true);
+                               return new Fdef("status",PrimitiveType.ENUM,13488114,true,true);
                              }
                }
                break;
@@ -307,7 +307,7 @@ namespace WebReportMsg
                {
                 case 15493225:{
 
-                               return new Fdef("tileId",PrimitiveType.TINT,15493225,true,false);
+                               return new Fdef("tileId",PrimitiveType.INT,15493225,true,false);
                              }
                }
                break;
@@ -317,7 +317,7 @@ namespace WebReportMsg
                {
                 case 4685497:{
 
-                               return new Fdef("categoryId",PrimitiveType.TINT,4685497,true,false);
+                               return new Fdef("categoryId",PrimitiveType.INT,4685497,true,false);
                              }
                }
                break;
@@ -332,9 +332,9 @@ namespace WebReportMsg
 
     // The order of these additions decides the order of the listed fields, after those of the base
     // class.
-    fields.Add(new Fdef("tileId",PrimitiveType.TINT,15493225,true,false));
-    fields.Add(new Fdef("categoryId",PrimitiveType.TINT,4685497,true,false));
-    fields.Add(new Fdef("status",PrimitiveType.TENUM,13488114,true,true));
+    fields.Add(new Fdef("tileId",PrimitiveType.INT,15493225,true,false));
+    fields.Add(new Fdef("categoryId",PrimitiveType.INT,4685497,true,false));
+    fields.Add(new Fdef("status",PrimitiveType.ENUM,13488114,true,true));
 
     return fields;
   }
@@ -351,13 +351,13 @@ namespace WebReportMsg
                                {
                                  // Only the list fields answer to LIST, and the type name given
                                  // must match the one in the ListAttribute on the property.
-                                 case AttributeEnum.LIST: {
+                                 case AttributeEnum.List: {
                                                                     return new ListAttribute("WebReportMsg.TileSeverity");
                                                               }
-                                 case AttributeEnum.PROTO_MEMBER: {
+                                 case AttributeEnum.ProtoMember: {
                                                                     return new ProtoMember(13488114);
                                                                   }
-                                 case AttributeEnum.XML_ELEMENT: {
+                                 case AttributeEnum.XmlElement: {
                                                                     // Unqualified form writes the elements without a
                                                                     // namespace prefix. Each list item becomes its own
                                                                     // repeated "status" element.
@@ -375,13 +375,13 @@ namespace WebReportMsg
                 case 15493225:{
                                switch(attributeName)
                                {
-                                 case AttributeEnum.LIST: {
+                                 case AttributeEnum.List: {
                                                                     return new ListAttribute("int");
                                                               }
-                                 case AttributeEnum.PROTO_MEMBER: {
+                                 case AttributeEnum.ProtoMember: {
                                                                     return new ProtoMember(15493225);
                                                                   }
-                                 case AttributeEnum.XML_ELEMENT: {
+                                 case AttributeEnum.XmlElement: {
                                                                     return new XmlElementAttribute("tileId"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                                                  }
                                }
@@ -396,13 +396,13 @@ namespace WebReportMsg
                 case 4685497:{
                                switch(attributeName)
                                {
-                                 case AttributeEnum.LIST: {
+                                 case AttributeEnum.List: {
                                                                     return new ListAttribute("int");
                                                               }
-                                 case AttributeEnum.PROTO_MEMBER: {
+                                 case AttributeEnum.ProtoMember: {
                                                                     return new ProtoMember(4685497);
                                                                   }
-                                 case AttributeEnum.XML_ELEMENT: {
+                                 case AttributeEnum.XmlElement: {
                                                                     return new XmlElementAttribute("categoryId"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                                                  }
                                }
@@ -419,16 +419,16 @@ namespace WebReportMsg
   {
     switch(attributeName)
     {
-     case AttributeEnum.PROTO_CONTRACT: {
+     case AttributeEnum.ProtoContract: {
               return    new ProtoContract();
             }
-     case AttributeEnum.PROTO_CLASS: {
+     case AttributeEnum.ProtoClass: {
               return    new ProtoClass(1932054861);
             }
-     case AttributeEnum.SERIALIZABLE: {
+     case AttributeEnum.Serializable: {
               return    new System.SerializableAttribute();
             }
-     case AttributeEnum.XML_ROOT: {
+     case AttributeEnum.XmlRoot: {
               return    new XmlRootAttribute("WebReport_TileFilters"){ Namespace="", IsNullable=false};
             }
     }

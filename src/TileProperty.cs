@@ -120,7 +120,7 @@ namespace WebReportMsg {
                     switch (fieldId)
                     {
                         case 3707175: 
-                            return new Fdef("height", PrimitiveType.ePST_ENUM, 3707175, false, true);
+                            return new Fdef("height", PrimitiveType.ENUM, 3707175, false, true);
                     }
                     break;
             }
@@ -129,7 +129,7 @@ namespace WebReportMsg {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("height", PrimitiveType.ePST_ENUM, 3707175, false, true));
+            ret.Add(new Fdef("height", PrimitiveType.ENUM, 3707175, false, true));
 
             return ret;
         }
@@ -145,11 +145,11 @@ namespace WebReportMsg {
                             {
                                 // This must match the default declared on the property, so
                                 // attribute-driven readers see the same fallback.
-                                case AttributeEnum.eDefaultValueAttribute:
+                                case AttributeEnum.DefaultValue:
                                     return new DefaultValueAttribute(){defaultValue=TileHeight.FULL};
-                                case AttributeEnum.eProtoMemberAttribute:
+                                case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3707175);
-                                case AttributeEnum.eXmlAttributeAttribute:
+                                case AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                             return null;
@@ -162,13 +162,13 @@ namespace WebReportMsg {
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName)
             {
-                case AttributeEnum.eProtoContractAttribute:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.eProtoClassAttribute:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(1941658307);
-                case AttributeEnum.eSerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.eXmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_TileProperty"){Namespace="", IsNullable=false};
             }
             return null;

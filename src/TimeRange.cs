@@ -151,14 +151,14 @@ namespace WebReportMsg {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 3)) {
                 if ((fieldId == 1411663)) {
-                    // kLong matches the 64-bit long field type; a narrower primitive type would
+                    // LONG matches the 64-bit long field type; a narrower primitive type would
                     // not hold every value.
-                    return new XMLMSG.Fdef("startTime", XMLMSG.PrimitiveType.kLong, 1411663, false, false);
+                    return new XMLMSG.Fdef("startTime", XMLMSG.PrimitiveType.LONG, 1411663, false, false);
                 }
             }
             if ((fieldIdIdx == 4)) {
                 if ((fieldId == 3369544)) {
-                    return new XMLMSG.Fdef("endTime", XMLMSG.PrimitiveType.kLong, 3369544, false, false);
+                    return new XMLMSG.Fdef("endTime", XMLMSG.PrimitiveType.LONG, 3369544, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -166,8 +166,8 @@ namespace WebReportMsg {
         
         public override System.Collections.Generic.List<XMLMSG.Fdef> getAllFields() {
             System.Collections.Generic.List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("startTime", XMLMSG.PrimitiveType.kLong, 1411663, false, false));
-            retval.Add(new XMLMSG.Fdef("endTime", XMLMSG.PrimitiveType.kLong, 3369544, false, false));
+            retval.Add(new XMLMSG.Fdef("startTime", XMLMSG.PrimitiveType.LONG, 1411663, false, false));
+            retval.Add(new XMLMSG.Fdef("endTime", XMLMSG.PrimitiveType.LONG, 3369544, false, false));
             return retval;
         }
         
@@ -175,14 +175,14 @@ namespace WebReportMsg {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 3)) {
                 if ((fieldId == 1411663)) {
-                    if ((XMLMSG.AttributeEnum.kDefaultValue == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
                         return new XMLMSG.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.kProtoMember == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
                         return new XMLMSG.ProtoMember(1411663);
                     }
-                    if ((XMLMSG.AttributeEnum.kXmlAttribute == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     // Only DefaultValue, ProtoMember and XmlAttribute are defined for startTime;
@@ -192,14 +192,14 @@ namespace WebReportMsg {
             }
             if ((fieldIdIdx == 4)) {
                 if ((fieldId == 3369544)) {
-                    if ((XMLMSG.AttributeEnum.kDefaultValue == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
                         return new XMLMSG.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.kProtoMember == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
                         return new XMLMSG.ProtoMember(3369544);
                     }
-                    if ((XMLMSG.AttributeEnum.kXmlAttribute == attributeName)) {
+                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -213,16 +213,16 @@ namespace WebReportMsg {
         /// and root name WebReport_TimeRange.
         /// </summary>
         public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.kProtoContract == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
                 return new XMLMSG.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.kProtoClass == attributeName)) {
+            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
                 return new XMLMSG.ProtoClass(1944178256);
             }
-            if ((XMLMSG.AttributeEnum.kSerializable == attributeName)) {
+            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.kXmlRoot == attributeName)) {
+            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_TimeRange") {
                     Namespace = "", 
                     IsNullable = false};

@@ -228,19 +228,19 @@ namespace WebReportMsg {
                 case 0:
                     switch (fieldId) {
                         case 2006670:
-                            return new XmlManagedMsg.Fdef("reportType", global::XmlManagedMsg.PrimitiveType.UINT32, 2006670, false, false);
+                            return new XmlManagedMsg.Fdef("reportType", global::XmlManagedMsg.PrimitiveType.UINT, 2006670, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
                         case 12694211:
-                            return new XmlManagedMsg.Fdef("discountTier", global::XmlManagedMsg.PrimitiveType.CLASS, 12694211, true, false);
+                            return new XmlManagedMsg.Fdef("discountTier", global::XmlManagedMsg.PrimitiveType.MESSAGE, 12694211, true, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 9167215:
-                            return new XmlManagedMsg.Fdef("reportId", global::XmlManagedMsg.PrimitiveType.UINT32, 9167215, false, false);
+                            return new XmlManagedMsg.Fdef("reportId", global::XmlManagedMsg.PrimitiveType.UINT, 9167215, false, false);
                     }
                     break;
             }
@@ -253,9 +253,9 @@ namespace WebReportMsg {
         /// </summary>
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("reportType", global::XmlManagedMsg.PrimitiveType.UINT32, 2006670, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reportId", global::XmlManagedMsg.PrimitiveType.UINT32, 9167215, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("discountTier", global::XmlManagedMsg.PrimitiveType.CLASS, 12694211, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("reportType", global::XmlManagedMsg.PrimitiveType.UINT, 2006670, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reportId", global::XmlManagedMsg.PrimitiveType.UINT, 9167215, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("discountTier", global::XmlManagedMsg.PrimitiveType.MESSAGE, 12694211, true, false));
             return fields;
         }
 
@@ -326,11 +326,11 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoClass(1932579483);
                 }
                 else {
-                    if ((attributeName == global::XmlManagedMsg.AttributeEnum.SerializableAttribute)) {
+                    if ((attributeName == global::XmlManagedMsg.AttributeEnum.Serializable)) {
                         return new global::System.SerializableAttribute();
                     }
                     else {
-                        if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlRootAttribute)) {
+                        if ((attributeName == global::XmlManagedMsg.AttributeEnum.XmlRoot)) {
                             return new global::System.Xml.Serialization.XmlRootAttribute("WebReport_VolumeDiscount") { Namespace = "", IsNullable = false };
                         }
                     }

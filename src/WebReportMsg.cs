@@ -374,35 +374,35 @@ namespace WebReportMsg
               case 0:
                 if (fieldId == 3575610)
                 {
-                   return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
+                   return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false);
                 }
               break;
               case 1:
                 if (fieldId == 5071191)
                 {
-                   return new XmlManagedMsg.Fdef("publishToAll",XmlManagedMsg.PrimitiveType.Int, 5071191, false, false);
+                   return new XmlManagedMsg.Fdef("publishToAll",XmlManagedMsg.PrimitiveType.INT, 5071191, false, false);
                 }
               break;
               case 5:
                 if (fieldId == 13627015)
                 {
-                   return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.Int, 13627015, false, false);
+                   return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.INT, 13627015, false, false);
                 }
                 if (fieldId == 3355)
                 {
-                   return new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
+                   return new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
                 }
               break;
               case 6:
                 if (fieldId == 11044696)
                 {
-                   return new XmlManagedMsg.Fdef("tagList",XmlManagedMsg.PrimitiveType.Message, 11044696, true, false);
+                   return new XmlManagedMsg.Fdef("tagList",XmlManagedMsg.PrimitiveType.MESSAGE, 11044696, true, false);
                 }
               break;
               case 7:
                 if (fieldId == 1804767)
                 {
-                   return new XmlManagedMsg.Fdef("reportName",XmlManagedMsg.PrimitiveType.String, 1804767, false, false);
+                   return new XmlManagedMsg.Fdef("reportName",XmlManagedMsg.PrimitiveType.STRING, 1804767, false, false);
                 }
               break;
             }
@@ -412,12 +412,12 @@ namespace WebReportMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist = base.getAllFields();
-                    flist.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("publishToAll", XmlManagedMsg.PrimitiveType.Int, 5071191, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.Message, 11044696, true, false));
+                    flist.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.STRING, 1804767, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("publishToAll", XmlManagedMsg.PrimitiveType.INT, 5071191, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.MESSAGE, 11044696, true, false));
             return flist;
         }
 
@@ -850,31 +850,31 @@ namespace WebReportMsg
               case 0:
                 if (fieldId == 2006670)
                 {
-                   return new XmlManagedMsg.Fdef("reportType",XmlManagedMsg.PrimitiveType.String, 2006670, false, false);
+                   return new XmlManagedMsg.Fdef("reportType",XmlManagedMsg.PrimitiveType.STRING, 2006670, false, false);
                 }
               break;
               case 3:
                 if (fieldId == 9456213)
                 {
-                   return new XmlManagedMsg.Fdef("tagId",XmlManagedMsg.PrimitiveType.Int, 9456213, false, false);
+                   return new XmlManagedMsg.Fdef("tagId",XmlManagedMsg.PrimitiveType.INT, 9456213, false, false);
                 }
               break;
               case 4:
                 if (fieldId == 6896784)
                 {
-                   return new XmlManagedMsg.Fdef("tagKeyName",XmlManagedMsg.PrimitiveType.Binary, 6896784, false, false);
+                   return new XmlManagedMsg.Fdef("tagKeyName",XmlManagedMsg.PrimitiveType.BINARY, 6896784, false, false);
                 }
               break;
               case 5:
                 if (fieldId == 9167215)
                 {
-                   return new XmlManagedMsg.Fdef("reportId",XmlManagedMsg.PrimitiveType.Int, 9167215, false, false);
+                   return new XmlManagedMsg.Fdef("reportId",XmlManagedMsg.PrimitiveType.INT, 9167215, false, false);
                 }
               break;
               case 9:
                 if (fieldId == 11096389)
                 {
-                   return new XmlManagedMsg.Fdef("tagName",XmlManagedMsg.PrimitiveType.Binary, 11096389, false, false);
+                   return new XmlManagedMsg.Fdef("tagName",XmlManagedMsg.PrimitiveType.BINARY, 11096389, false, false);
                 }
               break;
             }
@@ -884,11 +884,11 @@ namespace WebReportMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist = base.getAllFields();
-                    flist.Add(new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.String, 2006670, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.Int, 9167215, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("tagId", XmlManagedMsg.PrimitiveType.Int, 9456213, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("tagKeyName", XmlManagedMsg.PrimitiveType.Binary, 6896784, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.Binary, 11096389, false, false));
+                    flist.Add(new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.STRING, 2006670, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.INT, 9167215, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("tagId", XmlManagedMsg.PrimitiveType.INT, 9456213, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("tagKeyName", XmlManagedMsg.PrimitiveType.BINARY, 6896784, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.BINARY, 11096389, false, false));
             return flist;
         }
 
@@ -1273,25 +1273,25 @@ namespace WebReportMsg
               case 2:
                 if (fieldId == 1539422)
                 {
-                   return new XmlManagedMsg.Fdef("reportEdit",XmlManagedMsg.PrimitiveType.Message, 1539422, false, false);
+                   return new XmlManagedMsg.Fdef("reportEdit",XmlManagedMsg.PrimitiveType.MESSAGE, 1539422, false, false);
                 }
               break;
               case 4:
                 if (fieldId == 2829894)
                 {
-                   return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
+                   return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.INT, 2829894, false, false);
                 }
               break;
               case 5:
                 if (fieldId == 10173885)
                 {
-                   return new XmlManagedMsg.Fdef("entityType",XmlManagedMsg.PrimitiveType.Int, 10173885, false, false);
+                   return new XmlManagedMsg.Fdef("entityType",XmlManagedMsg.PrimitiveType.INT, 10173885, false, false);
                 }
               break;
               case 6:
                 if (fieldId == 114586)
                 {
-                   return new XmlManagedMsg.Fdef("tag",XmlManagedMsg.PrimitiveType.Message, 114586, false, false);
+                   return new XmlManagedMsg.Fdef("tag",XmlManagedMsg.PrimitiveType.MESSAGE, 114586, false, false);
                 }
               break;
             }
@@ -1301,10 +1301,10 @@ namespace WebReportMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist = base.getAllFields();
-                    flist.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Int, 10173885, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("reportEdit", XmlManagedMsg.PrimitiveType.Message, 1539422, false, false));
-                   flist.Add(new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.Message, 114586, false, false));
+                    flist.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.INT, 10173885, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("reportEdit", XmlManagedMsg.PrimitiveType.MESSAGE, 1539422, false, false));
+                   flist.Add(new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.MESSAGE, 114586, false, false));
             return flist;
         }
 

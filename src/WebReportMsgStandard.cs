@@ -254,13 +254,13 @@ namespace WebReportMsg
             if( 0 == fieldStrippedId)
             {
             if(3267670 == fieldId) {
-                return  new Fdef( "jobs", PrimitiveType.TYPE_MESSAGE, 3267670, true, false);
+                return  new Fdef( "jobs", PrimitiveType.MESSAGE, 3267670, true, false);
             }else
             if(9628090 == fieldId) {
-                return  new Fdef( "totalJobs", PrimitiveType.TYPE_UINT32, 9628090, false, false);
+                return  new Fdef( "totalJobs", PrimitiveType.UINT, 9628090, false, false);
             }else
             if(3790640 == fieldId) {
-                return  new Fdef( "pageSize", PrimitiveType.TYPE_UINT32, 3790640, false, false);
+                return  new Fdef( "pageSize", PrimitiveType.UINT, 3790640, false, false);
             }
             }
             return base.getFieldDef(fieldId);
@@ -272,9 +272,9 @@ namespace WebReportMsg
         /// </summary>
         public override List<Fdef> getAllFields(){
             List<Fdef> myList=base.getAllFields();
-            myList.Add( new Fdef( "totalJobs", PrimitiveType.TYPE_UINT32, 9628090, false, false));;
-            myList.Add( new Fdef( "pageSize", PrimitiveType.TYPE_UINT32, 3790640, false, false));;
-            myList.Add( new Fdef( "jobs", PrimitiveType.TYPE_MESSAGE, 3267670, true, false));;
+            myList.Add( new Fdef( "totalJobs", PrimitiveType.UINT, 9628090, false, false));;
+            myList.Add( new Fdef( "pageSize", PrimitiveType.UINT, 3790640, false, false));;
+            myList.Add( new Fdef( "jobs", PrimitiveType.MESSAGE, 3267670, true, false));;
             return myList;
         }
 
@@ -291,9 +291,9 @@ namespace WebReportMsg
             if(3267670 == fieldId) {
                 switch( attributeName)
                 {
-                    case AttributeEnum.ListAttribute : return new ListAttribute( "WebReportMsg.JobDetailItem");
+                    case AttributeEnum.List : return new ListAttribute( "WebReportMsg.JobDetailItem");
                     case AttributeEnum.ProtoMember : return new ProtoMember(3267670);
-                    case AttributeEnum.XmlElementAttribute : return new System.Xml.Serialization.XmlElementAttribute("jobs"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                    case AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("jobs"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                     default: return null;
                 }
             }else
@@ -301,7 +301,7 @@ namespace WebReportMsg
                 switch( attributeName)
                 {
                     case AttributeEnum.ProtoMember : return new ProtoMember(9628090);
-                    case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                     default: return null;
                 }
             }else
@@ -309,7 +309,7 @@ namespace WebReportMsg
                 switch( attributeName)
                 {
                     case AttributeEnum.ProtoMember : return new ProtoMember(3790640);
-                    case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                     default: return null;
                 }
             }
@@ -328,8 +328,8 @@ namespace WebReportMsg
             {
                 case AttributeEnum.ProtoContract : return new ProtoContract();
                 case AttributeEnum.ProtoClass : return new ProtoClass(1936221945);
-                case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
-                case AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("WebReport_EntityJobs"){Namespace="", IsNullable=false};
+                case AttributeEnum.Serializable : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot : return new System.Xml.Serialization.XmlRootAttribute("WebReport_EntityJobs"){Namespace="", IsNullable=false};
                 default: return null;
             }
         }
@@ -745,39 +745,39 @@ namespace WebReportMsg
             {
                 case 0:
                     if(9628090 == fieldId) {
-                        return  new Fdef( "totalJobs", PrimitiveType.TYPE_UINT32, 9628090, false, false);
+                        return  new Fdef( "totalJobs", PrimitiveType.UINT, 9628090, false, false);
                     }else
                     if(12721630 == fieldId) {
-                        return  new Fdef( "totalAppSize", PrimitiveType.TYPE_INT64, 12721630, false, false);
+                        return  new Fdef( "totalAppSize", PrimitiveType.LONG, 12721630, false, false);
                     }
                 break;
                 case 2:
                     if(9971982 == fieldId) {
-                        return  new Fdef( "entityName", PrimitiveType.TYPE_STRING, 9971982, false, false);
+                        return  new Fdef( "entityName", PrimitiveType.STRING, 9971982, false, false);
                     }else
                     if(11829342 == fieldId) {
-                        return  new Fdef( "entityId", PrimitiveType.TYPE_UINT32, 11829342, false, false);
+                        return  new Fdef( "entityId", PrimitiveType.UINT, 11829342, false, false);
                     }else
                     if(15690212 == fieldId) {
-                        return  new Fdef( "totalFailedFolders", PrimitiveType.TYPE_INT64, 15690212, false, false);
+                        return  new Fdef( "totalFailedFolders", PrimitiveType.LONG, 15690212, false, false);
                     }
                 break;
                 case 3:
                     if(12369203 == fieldId) {
-                        return  new Fdef( "totalFailedObjects", PrimitiveType.TYPE_INT64, 12369203, false, false);
+                        return  new Fdef( "totalFailedObjects", PrimitiveType.LONG, 12369203, false, false);
                     }
                 break;
                 case 6:
                     if(8661226 == fieldId) {
-                        return  new Fdef( "totalProtectedObjects", PrimitiveType.TYPE_INT64, 8661226, false, false);
+                        return  new Fdef( "totalProtectedObjects", PrimitiveType.LONG, 8661226, false, false);
                     }
                 break;
                 case 9:
                     if(6959129 == fieldId) {
-                        return  new Fdef( "deleted", PrimitiveType.TYPE_BOOLEAN, 6959129, false, false);
+                        return  new Fdef( "deleted", PrimitiveType.BOOL, 6959129, false, false);
                     }else
                     if(16683049 == fieldId) {
-                        return  new Fdef( "totalDataWritten", PrimitiveType.TYPE_INT64, 16683049, false, false);
+                        return  new Fdef( "totalDataWritten", PrimitiveType.LONG, 16683049, false, false);
                     }
                 break;
                 default: 
@@ -791,15 +791,15 @@ namespace WebReportMsg
         /// </summary>
         public override List<Fdef> getAllFields(){
             List<Fdef> myList=base.getAllFields();
-            myList.Add( new Fdef( "deleted", PrimitiveType.TYPE_BOOLEAN, 6959129, false, false));;
-            myList.Add( new Fdef( "entityName", PrimitiveType.TYPE_STRING, 9971982, false, false));;
-            myList.Add( new Fdef( "totalDataWritten", PrimitiveType.TYPE_INT64, 16683049, false, false));;
-            myList.Add( new Fdef( "totalJobs", PrimitiveType.TYPE_UINT32, 9628090, false, false));;
-            myList.Add( new Fdef( "entityId", PrimitiveType.TYPE_UINT32, 11829342, false, false));;
-            myList.Add( new Fdef( "totalFailedFolders", PrimitiveType.TYPE_INT64, 15690212, false, false));;
-            myList.Add( new Fdef( "totalAppSize", PrimitiveType.TYPE_INT64, 12721630, false, false));;
-            myList.Add( new Fdef( "totalProtectedObjects", PrimitiveType.TYPE_INT64, 8661226, false, false));;
-            myList.Add( new Fdef( "totalFailedObjects", PrimitiveType.TYPE_INT64, 12369203, false, false));;
+            myList.Add( new Fdef( "deleted", PrimitiveType.BOOL, 6959129, false, false));;
+            myList.Add( new Fdef( "entityName", PrimitiveType.STRING, 9971982, false, false));;
+            myList.Add( new Fdef( "totalDataWritten", PrimitiveType.LONG, 16683049, false, false));;
+            myList.Add( new Fdef( "totalJobs", PrimitiveType.UINT, 9628090, false, false));;
+            myList.Add( new Fdef( "entityId", PrimitiveType.UINT, 11829342, false, false));;
+            myList.Add( new Fdef( "totalFailedFolders", PrimitiveType.LONG, 15690212, false, false));;
+            myList.Add( new Fdef( "totalAppSize", PrimitiveType.LONG, 12721630, false, false));;
+            myList.Add( new Fdef( "totalProtectedObjects", PrimitiveType.LONG, 8661226, false, false));;
+            myList.Add( new Fdef( "totalFailedObjects", PrimitiveType.LONG, 12369203, false, false));;
             return myList;
         }
 
@@ -817,8 +817,8 @@ namespace WebReportMsg
                     if(9628090 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="Total Jobs",mandatory = true,rendererType = "formattedInteger"};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="Total Jobs",mandatory = true,rendererType = "formattedInteger"};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(9628090);
                             default: return null;
                         }
@@ -826,8 +826,8 @@ namespace WebReportMsg
                     if(12721630 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="Size of Application",rendererType = "capacity"};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="Size of Application",rendererType = "capacity"};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(12721630);
                             default: return null;
                         }
@@ -837,8 +837,8 @@ namespace WebReportMsg
                     if(9971982 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="",mandatory = true};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="",mandatory = true};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(9971982);
                             default: return null;
                         }
@@ -846,7 +846,7 @@ namespace WebReportMsg
                     if(11829342 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(11829342);
                             default: return null;
                         }
@@ -854,8 +854,8 @@ namespace WebReportMsg
                     if(15690212 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="Failed Folders",rendererType = "formattedInteger"};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="Failed Folders",rendererType = "formattedInteger"};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(15690212);
                             default: return null;
                         }
@@ -865,8 +865,8 @@ namespace WebReportMsg
                     if(12369203 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="",rendererType = "formattedInteger"};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="",rendererType = "formattedInteger"};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(12369203);
                             default: return null;
                         }
@@ -876,8 +876,8 @@ namespace WebReportMsg
                     if(8661226 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="",rendererType = "formattedInteger"};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="",rendererType = "formattedInteger"};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(8661226);
                             default: return null;
                         }
@@ -887,7 +887,7 @@ namespace WebReportMsg
                     if(6959129 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(6959129);
                             default: return null;
                         }
@@ -895,8 +895,8 @@ namespace WebReportMsg
                     if(16683049 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ColumnAttribute : return new ColumnAttribute(){name="Media Size",rendererType = "capacity"};
-                            case AttributeEnum.XmlAttributeAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.Column : return new ColumnAttribute(){name="Media Size",rendererType = "capacity"};
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember : return new ProtoMember(16683049);
                             default: return null;
                         }
@@ -918,8 +918,8 @@ namespace WebReportMsg
             {
                 case AttributeEnum.ProtoContract : return new ProtoContract();
                 case AttributeEnum.ProtoClass : return new ProtoClass(1938699916);
-                case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
-                case AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobSummaryEntity"){Namespace="", IsNullable=false};
+                case AttributeEnum.Serializable : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot : return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobSummaryEntity"){Namespace="", IsNullable=false};
                 default: return null;
             }
         }
@@ -1081,7 +1081,7 @@ namespace WebReportMsg
             {
                 case 9:
                     if(11814849 == fieldId) {
-                        return  new Fdef( "entities", PrimitiveType.TYPE_MESSAGE, 11814849, true, false);
+                        return  new Fdef( "entities", PrimitiveType.MESSAGE, 11814849, true, false);
                     }
                 break;
                 default: 
@@ -1092,7 +1092,7 @@ namespace WebReportMsg
 
         public override List<Fdef> getAllFields(){
             List<Fdef> myList=base.getAllFields();
-            myList.Add( new Fdef( "entities", PrimitiveType.TYPE_MESSAGE, 11814849, true, false));;
+            myList.Add( new Fdef( "entities", PrimitiveType.MESSAGE, 11814849, true, false));;
             return myList;
         }
 
@@ -1109,9 +1109,9 @@ namespace WebReportMsg
                     if(11814849 == fieldId) {
                         switch( attributeName)
                         {
-                            case AttributeEnum.ListAttribute : return new ListAttribute( "WebReportMsg.JobSummaryEntity");
+                            case AttributeEnum.List : return new ListAttribute( "WebReportMsg.JobSummaryEntity");
                             case AttributeEnum.ProtoMember : return new ProtoMember(11814849);
-                            case AttributeEnum.XmlElementAttribute : return new System.Xml.Serialization.XmlElementAttribute("entities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                            case AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("entities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
                         }
                     }
@@ -1133,8 +1133,8 @@ namespace WebReportMsg
             {
                 case AttributeEnum.ProtoContract : return new ProtoContract();
                 case AttributeEnum.ProtoClass : return new ProtoClass(1943704618);
-                case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
-                case AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobSummaryEntities"){Namespace="", IsNullable=false};
+                case AttributeEnum.Serializable : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot : return new System.Xml.Serialization.XmlRootAttribute("WebReport_JobSummaryEntities"){Namespace="", IsNullable=false};
                 default: return null;
             }
         }

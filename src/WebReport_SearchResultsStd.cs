@@ -440,46 +440,46 @@ namespace WebReportMsg
 
     /// <summary>
     /// Field metadata used by generic processing. The primitive types here must agree with the
-    /// property types and with the casts in setFieldValue; for example totalJobs is TUINT and is
+    /// property types and with the casts in setFieldValue; for example totalJobs is UINT and is
     /// cast to uint.
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
       switch(fieldId % 10) {
         case 0: if( fieldId == 9628090 ) { 
-                return new Fdef("totalJobs", PrimitiveType.TUINT, 9628090, false, false);
+                return new Fdef("totalJobs", PrimitiveType.UINT, 9628090, false, false);
               }
               if( fieldId == 12721630 ) { 
-                return new Fdef("totalAppSize", PrimitiveType.TINT64, 12721630, false, false);
+                return new Fdef("totalAppSize", PrimitiveType.LONG, 12721630, false, false);
               }
               break;
         case 1: if( fieldId == 9711391 ) { 
-                return new Fdef("totalDeletedObjects", PrimitiveType.TINT64, 9711391, false, false);
+                return new Fdef("totalDeletedObjects", PrimitiveType.LONG, 9711391, false, false);
               }
               break;
         case 2: if( fieldId == 9971982 ) { 
-                return new Fdef("entityName", PrimitiveType.TASCII_STRING, 9971982, false, false);
+                return new Fdef("entityName", PrimitiveType.ASCII_STRING, 9971982, false, false);
               }
               if( fieldId == 11829342 ) { 
-                return new Fdef("entityId", PrimitiveType.TUINT, 11829342, false, false);
+                return new Fdef("entityId", PrimitiveType.UINT, 11829342, false, false);
               }
               if( fieldId == 15690212 ) { 
-                return new Fdef("totalFailedFolders", PrimitiveType.TINT64, 15690212, false, false);
+                return new Fdef("totalFailedFolders", PrimitiveType.LONG, 15690212, false, false);
               }
               break;
         case 3: if( fieldId == 12369203 ) { 
-                return new Fdef("totalFailedObjects", PrimitiveType.TINT64, 12369203, false, false);
+                return new Fdef("totalFailedObjects", PrimitiveType.LONG, 12369203, false, false);
               }
               break;
         case 6: if( fieldId == 8661226 ) { 
-                return new Fdef("totalProtectedObjects", PrimitiveType.TINT64, 8661226, false, false);
+                return new Fdef("totalProtectedObjects", PrimitiveType.LONG, 8661226, false, false);
               }
               break;
         case 9: if( fieldId == 6959129 ) { 
-                return new Fdef("deleted", PrimitiveType.TBOOL, 6959129, false, false);
+                return new Fdef("deleted", PrimitiveType.BOOL, 6959129, false, false);
               }
               if( fieldId == 16683049 ) { 
-                return new Fdef("totalDataWritten", PrimitiveType.TINT64, 16683049, false, false);
+                return new Fdef("totalDataWritten", PrimitiveType.LONG, 16683049, false, false);
               }
               break;
       }
@@ -493,16 +493,16 @@ namespace WebReportMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = base.getAllFields();
-      l.Add( new Fdef("deleted", PrimitiveType.TBOOL, 6959129, false, false) );
-      l.Add( new Fdef("entityName", PrimitiveType.TASCII_STRING, 9971982, false, false) );
-      l.Add( new Fdef("totalDataWritten", PrimitiveType.TINT64, 16683049, false, false) );
-      l.Add( new Fdef("totalJobs", PrimitiveType.TUINT, 9628090, false, false) );
-      l.Add( new Fdef("entityId", PrimitiveType.TUINT, 11829342, false, false) );
-      l.Add( new Fdef("totalFailedFolders", PrimitiveType.TINT64, 15690212, false, false) );
-      l.Add( new Fdef("totalDeletedObjects", PrimitiveType.TINT64, 9711391, false, false) );
-      l.Add( new Fdef("totalAppSize", PrimitiveType.TINT64, 12721630, false, false) );
-      l.Add( new Fdef("totalProtectedObjects", PrimitiveType.TINT64, 8661226, false, false) );
-      l.Add( new Fdef("totalFailedObjects", PrimitiveType.TINT64, 12369203, false, false) );
+      l.Add( new Fdef("deleted", PrimitiveType.BOOL, 6959129, false, false) );
+      l.Add( new Fdef("entityName", PrimitiveType.ASCII_STRING, 9971982, false, false) );
+      l.Add( new Fdef("totalDataWritten", PrimitiveType.LONG, 16683049, false, false) );
+      l.Add( new Fdef("totalJobs", PrimitiveType.UINT, 9628090, false, false) );
+      l.Add( new Fdef("entityId", PrimitiveType.UINT, 11829342, false, false) );
+      l.Add( new Fdef("totalFailedFolders", PrimitiveType.LONG, 15690212, false, false) );
+      l.Add( new Fdef("totalDeletedObjects", PrimitiveType.LONG, 9711391, false, false) );
+      l.Add( new Fdef("totalAppSize", PrimitiveType.LONG, 12721630, false, false) );
+      l.Add( new Fdef("totalProtectedObjects", PrimitiveType.LONG, 8661226, false, false) );
+      l.Add( new Fdef("totalFailedObjects", PrimitiveType.LONG, 12369203, false, false) );
       return l;
     }
 
@@ -516,66 +516,66 @@ namespace WebReportMsg
       switch(fieldId % 10) {
         case 0: if( fieldId == 9628090 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(9628090); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(9628090); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             if( fieldId == 12721630 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(12721630); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(12721630); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             break;
         case 1: if( fieldId == 9711391 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(9711391); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(9711391); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             break;
         case 2: if( fieldId == 9971982 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(9971982); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(9971982); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             if( fieldId == 11829342 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(11829342); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(11829342); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             if( fieldId == 15690212 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(15690212); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(15690212); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             break;
         case 3: if( fieldId == 12369203 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(12369203); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(12369203); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             break;
         case 6: if( fieldId == 8661226 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(8661226); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(8661226); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             break;
         case 9: if( fieldId == 6959129 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(6959129); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(6959129); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
             if( fieldId == 16683049 ) { 
               switch (attributeName) {
-                case AttributeEnum.Proto : return new ProtoMember(16683049); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
+                case AttributeEnum.ProtoMember : return new ProtoMember(16683049); case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
               }
               return null;
             }
@@ -720,7 +720,7 @@ namespace WebReportMsg
         case 9: if( fieldId == 11814849 ) { 
                 // The fourth argument is true only for this field, which matches its role as a
                 // repeated message field.
-                return new Fdef("entities", PrimitiveType.TMESSAGE, 11814849, true, false);
+                return new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false);
               }
               break;
       }
@@ -730,7 +730,7 @@ namespace WebReportMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = base.getAllFields();
-      l.Add( new Fdef("entities", PrimitiveType.TMESSAGE, 11814849, true, false) );
+      l.Add( new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false) );
       return l;
     }
 
@@ -740,8 +740,8 @@ namespace WebReportMsg
         case 9: if( fieldId == 11814849 ) { 
               switch (attributeName) {
                 // The list item type name must match the entity class's namespace and name.
-                case AttributeEnum.AttributeListItemType : return new ListAttribute("WebReportMsg.FileSummaryEntity");
-                case AttributeEnum.Proto : return new ProtoMember(11814849); case AttributeEnum.XmlElement : return new XmlElementAttribute("entities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                case AttributeEnum.List : return new ListAttribute("WebReportMsg.FileSummaryEntity");
+                case AttributeEnum.ProtoMember : return new ProtoMember(11814849); case AttributeEnum.XmlElement : return new XmlElementAttribute("entities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
               }
               return null;
             }
