@@ -10,7 +10,7 @@ namespace WebReportMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()] 
-    [XmlManagedMsg.ProtoClass((long)1936566798L)] 
+    [XmlManagedMsg.ProtoClass(1936566798L)] 
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ArraySummaryEntities", Namespace="", IsNullable=false)]
     public class ArraySummaryEntities : ProcessingInfoBase {
         
@@ -23,7 +23,7 @@ namespace WebReportMsg {
 
         [System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("WebReportMsg.ArraySummaryEntity")]
-        [XmlManagedMsg.ProtoMember((long)11814849L)]
+        [XmlManagedMsg.ProtoMember(11814849L)]
         public System.Collections.Generic.List<WebReportMsg.ArraySummaryEntity> entities {
             get {
                 return this.entitiesField;

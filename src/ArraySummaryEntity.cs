@@ -11,7 +11,7 @@ namespace WebReportMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()] 
-    [XmlManagedMsg.ProtoClass((long)1945466224L)] 
+    [XmlManagedMsg.ProtoClass(1945466224L)] 
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ArraySummaryEntity", Namespace="", IsNullable=false)]
     public class ArraySummaryEntity : ProcessingInfoBase {
         
@@ -60,7 +60,7 @@ namespace WebReportMsg {
         private bool jobCountFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)1329600L)]
+        [XmlManagedMsg.ProtoMember(1329600L)]
         public long snapSizeMB {
             get {
                 return this.snapSizeMBField;
@@ -82,7 +82,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)2901931L)]
+        [XmlManagedMsg.ProtoMember(2901931L)]
         public long arrayStatus {
             get {
                 return this.arrayStatusField;
@@ -100,7 +100,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)953476L)]
+        [XmlManagedMsg.ProtoMember(953476L)]
         public string arrayName {
             get {
                 return this.arrayNameField;
@@ -118,7 +118,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)5233173L)]
+        [XmlManagedMsg.ProtoMember(5233173L)]
         public long volumeCount {
             get {
                 return this.volumeCountField;
@@ -136,7 +136,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)12500837L)]
+        [XmlManagedMsg.ProtoMember(12500837L)]
         public long snapCount {
             get {
                 return this.snapCountField;
@@ -154,7 +154,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)13727754L)]
+        [XmlManagedMsg.ProtoMember(13727754L)]
         public long lunCount {
             get {
                 return this.lunCountField;
@@ -172,7 +172,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)12730014L)]
+        [XmlManagedMsg.ProtoMember(12730014L)]
         public long usedSpaceMB {
             get {
                 return this.usedSpaceMBField;
@@ -190,7 +190,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)15958287L)]
+        [XmlManagedMsg.ProtoMember(15958287L)]
         public long freeSpaceMB {
             get {
                 return this.freeSpaceMBField;
@@ -208,7 +208,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)3754324L)]
+        [XmlManagedMsg.ProtoMember(3754324L)]
         public uint arrayId {
             get {
                 return this.arrayIdField;
@@ -226,7 +226,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)3117906L)]
+        [XmlManagedMsg.ProtoMember(3117906L)]
         public long jobCount {
             get {
                 return this.jobCountField;

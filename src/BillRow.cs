@@ -42,7 +42,7 @@ namespace WebReportMsg {
 		/// Returns class definition <see cref="XmlManagedMsg.Cdef"/>
 		/// </summary>
 		public override Cdef getClassDef() {
-			return new Cdef("BillRow", "WebReportMsg", (int)1940677683);
+			return new Cdef("BillRow", "WebReportMsg", 1940677683);
 		}
 		/// <summary>
 		/// Return the value from its field ID

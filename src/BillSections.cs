@@ -60,7 +60,7 @@ namespace WebReportMsg {
 		/// Returns class definition <see cref="XmlManagedMsg.Cdef"/>
 		/// </summary>
 		public override Cdef getClassDef() {
-			return new Cdef("BillSections", "WebReportMsg", (int)1942963061);
+			return new Cdef("BillSections", "WebReportMsg", 1942963061);
 		}
 		/// <summary>
 		/// Return the value from its field ID

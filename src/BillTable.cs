@@ -78,7 +78,7 @@ namespace WebReportMsg {
 		/// Returns class definition <see cref="XmlManagedMsg.Cdef"/>
 		/// </summary>
 		public override Cdef getClassDef() {
-			return new Cdef("BillTable", "WebReportMsg", (int)1933161447);
+			return new Cdef("BillTable", "WebReportMsg", 1933161447);
 		}
 		/// <summary>
 		/// Return the value from its field ID

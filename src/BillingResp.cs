@@ -925,7 +925,7 @@ namespace WebReportMsg
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillTable");
 
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("summaryTables3") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -943,7 +943,7 @@ namespace WebReportMsg
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillTable");
 
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("summaryTables") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -958,7 +958,7 @@ namespace WebReportMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // This XmlElementAttribute has no name, so the element name
@@ -973,7 +973,7 @@ namespace WebReportMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 // The string fields are written as XML attributes of the root
@@ -991,7 +991,7 @@ namespace WebReportMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1003,7 +1003,7 @@ namespace WebReportMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1018,7 +1018,7 @@ namespace WebReportMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1036,7 +1036,7 @@ namespace WebReportMsg
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillSections");
 
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("billSections2") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1051,7 +1051,7 @@ namespace WebReportMsg
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillSections");
 
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("billSections") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1069,7 +1069,7 @@ namespace WebReportMsg
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillSections");
 
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("billSections3") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1084,7 +1084,7 @@ namespace WebReportMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1099,7 +1099,7 @@ namespace WebReportMsg
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.BillTable");
 
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMember((long)fieldId);
+                                return new XmlManagedMsg.ProtoMember(fieldId);
 
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("summaryTables2") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

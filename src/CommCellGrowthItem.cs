@@ -94,7 +94,7 @@ namespace WebReportMsg {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CommCellGrowthItem", "WebReportMsg", (int) 1943411400);
+            return new XmlManagedMsg.Cdef("CommCellGrowthItem", "WebReportMsg", 1943411400);
         }
 
         /// <summary>
@@ -246,22 +246,22 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3267670) {
-                    return new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3267670, false, false);
+                    return new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.MESSAGE, 3267670, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 3076014) {
-                    return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIMESTAMP, (uint) 3076014, false, false);
+                    return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIMESTAMP, 3076014, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 9531077) {
-                    return new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 9531077, false, false);
+                    return new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.MESSAGE, 9531077, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 3372278) {
-                    return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3372278, false, false);
+                    return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.MESSAGE, 3372278, false, false);
                 }
                 break;
             default:
@@ -277,10 +277,10 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIMESTAMP, (uint) 3076014, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 9531077, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3372278, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.MESSAGE, (uint) 3267670, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIMESTAMP, 3076014, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.MESSAGE, 9531077, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.MESSAGE, 3372278, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.MESSAGE, 3267670, false, false));
             return fields;
         }
 

@@ -149,7 +149,7 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
             case 9:
                 if (fieldId == 11814849) // entities
-                    return new Fdef("entities", PrimitiveType.MESSAGE, Convert.ToUInt32(11814849), true, false) ;
+                    return new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false) ;
                 break;
             default: break;
             }
@@ -158,7 +158,7 @@ namespace WebReportMsg {
 
         public override List<Fdef> getAllFields() {
             var retVal = base.getAllFields();
-            retVal.Add (new Fdef("entities", PrimitiveType.MESSAGE, Convert.ToUInt32(11814849), true, false));
+            retVal.Add (new Fdef("entities", PrimitiveType.MESSAGE, 11814849, true, false));
             return retVal;
         }
 

@@ -363,27 +363,27 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 1329600) // snapSizeMB
-                return new Fdef("snapSizeMB", PrimitiveType.LONG, Convert.ToUInt32(1329600), false, false) ;
+                return new Fdef("snapSizeMB", PrimitiveType.LONG, 1329600, false, false) ;
                 break;
             case 1:
                 if (fieldId == 10037741) // policyId
-                return new Fdef("policyId", PrimitiveType.UINT, Convert.ToUInt32(10037741), false, false) ;
+                return new Fdef("policyId", PrimitiveType.UINT, 10037741, false, false) ;
                 break;
             case 6:
                 if (fieldId == 4239216) // copyId
-                return new Fdef("copyId", PrimitiveType.UINT, Convert.ToUInt32(4239216), false, false) ;
+                return new Fdef("copyId", PrimitiveType.UINT, 4239216, false, false) ;
                 if (fieldId == 13949856) // copyName
-                return new Fdef("copyName", PrimitiveType.STRING, Convert.ToUInt32(13949856), false, false) ;
+                return new Fdef("copyName", PrimitiveType.STRING, 13949856, false, false) ;
                 if (fieldId == 3117906) // jobCount
-                return new Fdef("jobCount", PrimitiveType.LONG, Convert.ToUInt32(3117906), false, false) ;
+                return new Fdef("jobCount", PrimitiveType.LONG, 3117906, false, false) ;
                 break;
             case 7:
                 if (fieldId == 12500837) // snapCount
-                return new Fdef("snapCount", PrimitiveType.LONG, Convert.ToUInt32(12500837), false, false) ;
+                return new Fdef("snapCount", PrimitiveType.LONG, 12500837, false, false) ;
                 break;
             case 9:
                 if (fieldId == 14151759) // copyType
-                return new Fdef("copyType", PrimitiveType.UINT, Convert.ToUInt32(14151759), false, false) ;
+                return new Fdef("copyType", PrimitiveType.UINT, 14151759, false, false) ;
                 break;
             default: break;
             }
@@ -395,13 +395,13 @@ namespace WebReportMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             var retVal = base.getAllFields();
-            retVal.Add (new Fdef("copyId", PrimitiveType.UINT, Convert.ToUInt32(4239216), false, false));
-            retVal.Add (new Fdef("policyId", PrimitiveType.UINT, Convert.ToUInt32(10037741), false, false));
-            retVal.Add (new Fdef("copyName", PrimitiveType.STRING, Convert.ToUInt32(13949856), false, false));
-            retVal.Add (new Fdef("snapSizeMB", PrimitiveType.LONG, Convert.ToUInt32(1329600), false, false));
-            retVal.Add (new Fdef("copyType", PrimitiveType.UINT, Convert.ToUInt32(14151759), false, false));
-            retVal.Add (new Fdef("snapCount", PrimitiveType.LONG, Convert.ToUInt32(12500837), false, false));
-            retVal.Add (new Fdef("jobCount", PrimitiveType.LONG, Convert.ToUInt32(3117906), false, false));
+            retVal.Add (new Fdef("copyId", PrimitiveType.UINT, 4239216, false, false));
+            retVal.Add (new Fdef("policyId", PrimitiveType.UINT, 10037741, false, false));
+            retVal.Add (new Fdef("copyName", PrimitiveType.STRING, 13949856, false, false));
+            retVal.Add (new Fdef("snapSizeMB", PrimitiveType.LONG, 1329600, false, false));
+            retVal.Add (new Fdef("copyType", PrimitiveType.UINT, 14151759, false, false));
+            retVal.Add (new Fdef("snapCount", PrimitiveType.LONG, 12500837, false, false));
+            retVal.Add (new Fdef("jobCount", PrimitiveType.LONG, 3117906, false, false));
             return retVal;
         }
 

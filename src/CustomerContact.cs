@@ -364,28 +364,19 @@ namespace WebReportMsg  {
     	/// getAllFields returns a list of all fields (id, name, type, array, map & message flag)
     	/// </summary>
     	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-    		// The base list is cast to List so that entries can be appended; base fields come
-    		// first, followed by this class's fields in a fixed order that does not follow
-    		// declaration order.
-    		System.Collections.Generic.List<XmlManagedMsg.Fdef> returnMembers = (System.Collections.Generic.List<XmlManagedMsg.Fdef>) base.getAllFields();
-    		Fdef fieldXRef1 = new XmlManagedMsg.Fdef("phone", XmlManagedMsg.PrimitiveType.STRING, 5979502, false, false);
-    		returnMembers.Add(fieldXRef1);
-    		Fdef fieldXRef2 = new XmlManagedMsg.Fdef("contactId", XmlManagedMsg.PrimitiveType.INT, 8299867, false, false);
-    		returnMembers.Add(fieldXRef2);
-    		Fdef fieldXRef3 = new XmlManagedMsg.Fdef("primaryContact", XmlManagedMsg.PrimitiveType.BOOL, 4802494, false, false);
-    		returnMembers.Add(fieldXRef3);
-    		Fdef fieldXRef4 = new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, 9708120, false, false);
-    		returnMembers.Add(fieldXRef4);
-    		Fdef fieldXRef5 = new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false);
-    		returnMembers.Add(fieldXRef5);
-    		Fdef fieldXRef6 = new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.INT, 14743167, false, false);
-    		returnMembers.Add(fieldXRef6);
-    		Fdef fieldXRef7 = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114, false, false);
-    		returnMembers.Add(fieldXRef7);
+    		// Base fields come first, followed by this class's fields in a fixed order that does
+    		// not follow declaration order.
+    		System.Collections.Generic.List<XmlManagedMsg.Fdef> returnMembers = base.getAllFields();
+    		returnMembers.Add(new XmlManagedMsg.Fdef("phone", XmlManagedMsg.PrimitiveType.STRING, 5979502, false, false));
+    		returnMembers.Add(new XmlManagedMsg.Fdef("contactId", XmlManagedMsg.PrimitiveType.INT, 8299867, false, false));
+    		returnMembers.Add(new XmlManagedMsg.Fdef("primaryContact", XmlManagedMsg.PrimitiveType.BOOL, 4802494, false, false));
+    		returnMembers.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, 9708120, false, false));
+    		returnMembers.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false));
+    		returnMembers.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.INT, 14743167, false, false));
+    		returnMembers.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114, false, false));
     		// name is the only field of type MESSAGE, matching the one member that is serialized as
     		// an element rather than an attribute.
-    		Fdef fieldXRef8 = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MESSAGE, 3373707, false, false);
-    		returnMembers.Add(fieldXRef8);
+    		returnMembers.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MESSAGE, 3373707, false, false));
     		return returnMembers;
     	}
     	/// <summary>

@@ -195,11 +195,11 @@ namespace WebReportMsg
 				case 2:
 					if (fieldId == 9971982)
 					{
-						return new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false);
+						return new Fdef("entityName",  PrimitiveType.STRING, 9971982, false, false);
 					}
 					if (fieldId == 11829342)
 					{
-						return new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false);
+						return new Fdef("entityId",  PrimitiveType.INT, 11829342, false, false);
 					}
 				break;
 
@@ -212,8 +212,8 @@ namespace WebReportMsg
 			// Base fields come first and this class's fields are added after them, in declaration
 			// order.
 			List<Fdef> ret = base.getAllFields();
-			ret.Add( new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false));
-			ret.Add( new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false));
+			ret.Add( new Fdef("entityName",  PrimitiveType.STRING, 9971982, false, false));
+			ret.Add( new Fdef("entityId",  PrimitiveType.INT, 11829342, false, false));
 			return ret;
 		}
 

@@ -221,7 +221,7 @@ namespace WebReportMsg
                 // A null message field yields a new empty instance with false; the instance is not
                 // stored, so the field stays unset.
                 if (fieldId == 8895950) {
-                    if((object)exclusion==null)
+                    if(exclusion==null)
                     { fieldValue = new TileFilters(); return false; }
                     fieldValue = exclusion;
                     return exclusionFieldSpecified;
@@ -229,7 +229,7 @@ namespace WebReportMsg
             break;
             case 2:
                 if (fieldId == 1495662) {
-                    if((object)commcell==null)
+                    if(commcell==null)
                     { fieldValue = new CvEntitiesMsg.CommCellEntity(); return false; }
                     fieldValue = commcell;
                     return commcellFieldSpecified;
@@ -249,7 +249,7 @@ namespace WebReportMsg
             break;
             case 8:
                 if (fieldId == 13482268) {
-                    if((object)inclusion==null)
+                    if(inclusion==null)
                     { fieldValue = new TileFilters(); return false; }
                     fieldValue = inclusion;
                     return inclusionFieldSpecified;

@@ -61,7 +61,7 @@ namespace WebReportMsg {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GrowthItemData", "WebReportMsg", (int) 1934129252);
+            return new XmlManagedMsg.Cdef("GrowthItemData", "WebReportMsg", 1934129252);
         }
 
         /// <summary>
@@ -163,9 +163,9 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
             case 2:
                 if (fieldId == 11829342) {
-                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UINT, (uint) 11829342, false, false);
+                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UINT, 11829342, false, false);
                 } else if (fieldId == 9971982) {
-                    return new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.STRING, (uint) 9971982, false, false);
+                    return new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.STRING, 9971982, false, false);
                 }
                 break;
             default:
@@ -181,8 +181,8 @@ namespace WebReportMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.STRING, (uint) 9971982, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UINT, (uint) 11829342, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.STRING, 9971982, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UINT, 11829342, false, false));
             return fields;
         }
 

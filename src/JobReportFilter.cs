@@ -278,17 +278,17 @@ namespace WebReportMsg
 				case 2:
 					if (fieldId == 9971982)
 					{
-						return new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false);
+						return new Fdef("entityName",  PrimitiveType.STRING, 9971982, false, false);
 					}
 					if (fieldId == 11829342)
 					{
-						return new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false);
+						return new Fdef("entityId",  PrimitiveType.INT, 11829342, false, false);
 					}
 				break;
 				case 4:
 					if (fieldId == 5343054)
 					{
-						return new Fdef("order",  PrimitiveType.INT, (uint)5343054, false, false);
+						return new Fdef("order",  PrimitiveType.INT, 5343054, false, false);
 					}
 				break;
 				case 5:
@@ -296,7 +296,7 @@ namespace WebReportMsg
 					{
 						// The last argument is true only for the enum field. The list flag is the
 						// one that JobReportFilterSet sets for its filters field.
-						return new Fdef("entityType",  PrimitiveType.ENUM, (uint)10173885, false, true);
+						return new Fdef("entityType",  PrimitiveType.ENUM, 10173885, false, true);
 					}
 				break;
 
@@ -309,10 +309,10 @@ namespace WebReportMsg
 			List<Fdef> ret = base.getAllFields();
 			// The order of these entries differs from the digit-based dispatch order. Callers that
 			// need a particular order must look fields up by id rather than by position.
-			ret.Add( new Fdef("entityType",  PrimitiveType.ENUM, (uint)10173885, false, true));
-			ret.Add( new Fdef("entityName",  PrimitiveType.STRING, (uint)9971982, false, false));
-			ret.Add( new Fdef("entityId",  PrimitiveType.INT, (uint)11829342, false, false));
-			ret.Add( new Fdef("order",  PrimitiveType.INT, (uint)5343054, false, false));
+			ret.Add( new Fdef("entityType",  PrimitiveType.ENUM, 10173885, false, true));
+			ret.Add( new Fdef("entityName",  PrimitiveType.STRING, 9971982, false, false));
+			ret.Add( new Fdef("entityId",  PrimitiveType.INT, 11829342, false, false));
+			ret.Add( new Fdef("order",  PrimitiveType.INT, 5343054, false, false));
 			return ret;
 		}
 

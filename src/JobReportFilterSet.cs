@@ -166,7 +166,7 @@ namespace WebReportMsg
 					{
 						// The fourth argument is true, which marks this as a list field, matching
 						// the List attribute on the property.
-						return new Fdef("filters",  PrimitiveType.MESSAGE, (uint)1090555, true, false);
+						return new Fdef("filters",  PrimitiveType.MESSAGE, 1090555, true, false);
 					}
 				break;
 
@@ -177,7 +177,7 @@ namespace WebReportMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> ret = base.getAllFields();
-			ret.Add( new Fdef("filters",  PrimitiveType.MESSAGE, (uint)1090555, true, false));
+			ret.Add( new Fdef("filters",  PrimitiveType.MESSAGE, 1090555, true, false));
 			return ret;
 		}
 

@@ -206,7 +206,7 @@ namespace WebReportMsg
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
              // Last-digit dispatch. For example, 4740372 % 10 = 2 and 6757219 % 10 = 9. New ids
              // must be placed under the case for their own last digit.
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
               case 1:
                  if (fieldId == 3817041) {
                      fieldValue = this.sessionId;
@@ -261,7 +261,7 @@ namespace WebReportMsg
          /// fields accept null and still mark the field as set.
          /// </summary>
          public override void setFieldValue(int fieldId, object fieldValue) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
               case 1:
                  if (fieldId == 3817041) {
                      this.sessionId = ((uint)(fieldValue));
@@ -303,7 +303,7 @@ namespace WebReportMsg
         /// No map fields are declared, so every call is forwarded to the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-           switch(((int)(fieldId % 10))) {
+           switch(fieldId % 10) {
            }
            base.addMapEntryInField(fieldId,fieldKeyContent,fieldValueContent);
         }
@@ -313,19 +313,19 @@ namespace WebReportMsg
          /// class.
          /// </summary>
          public override object getElementInstance(int fieldId) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
              }
              return null;
          }
 
          public override object getMapKeyInstance(int fieldId) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
              }
              return null;
          }
 
          public override object getMapValueInstance(int fieldId) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
              }
              return null;
          }
@@ -361,7 +361,7 @@ namespace WebReportMsg
         /// 32-bit unsigned.
         /// </summary>
         public override Fdef getFieldDef( int fieldId ) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
              case 1:
                  if (fieldId == 3817041) {
                      return new Fdef("sessionId",PrimitiveType.UINT,3817041U,false,false);
@@ -413,7 +413,7 @@ namespace WebReportMsg
          /// XmlAttribute. Asking for those returns null.
          /// </summary>
          public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
               case 1:
                  if (fieldId == 3817041) {
                      switch(((AttributeEnum)(attributeName))) {

@@ -66,8 +66,7 @@ namespace WebReportMsg {
         }
         
         public override XMLMSG.Cdef getClassDef() {
-            XMLMSG.Cdef classDef = new XMLMSG.Cdef("ReportFilterTreeSelectionsNode", "WebReportMsg", 1929380944);
-            return classDef;
+            return new XMLMSG.Cdef("ReportFilterTreeSelectionsNode", "WebReportMsg", 1929380944);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

@@ -132,7 +132,7 @@ namespace WebReportMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttribute()]
-        [DefaultValue( defaultValue=(int)0 )]
+        [DefaultValue( defaultValue=0 )]
         [ProtoMember(9816329)]
         public int summaryPageReq {
             get {
@@ -216,7 +216,7 @@ namespace WebReportMsg
              // Dispatches on the last decimal digit of the id first. For example, 3817041 % 10 = 1
              // and 2829894 % 10 = 4. A new field id must go under the case for its own last digit,
              // or the lookup falls through to the base class.
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
               case 1:
                  if (fieldId == 3817041) {
                      fieldValue = this.sessionId;
@@ -262,7 +262,7 @@ namespace WebReportMsg
          /// throws InvalidCastException, and so does a null for a value-type field.
          /// </summary>
          public override void setFieldValue(int fieldId, object fieldValue) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
               case 1:
                  if (fieldId == 3817041) {
                      this.sessionId = ((uint)(fieldValue));
@@ -306,7 +306,7 @@ namespace WebReportMsg
         /// This class declares no map fields, so every call goes to the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-           switch(((int)(fieldId % 10))) {
+           switch(fieldId % 10) {
            }
            base.addMapEntryInField(fieldId,fieldKeyContent,fieldValueContent);
         }
@@ -316,19 +316,19 @@ namespace WebReportMsg
          /// base class.
          /// </summary>
          public override object getElementInstance(int fieldId) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
              }
              return null;
          }
 
          public override object getMapKeyInstance(int fieldId) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
              }
              return null;
          }
 
          public override object getMapValueInstance(int fieldId) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
              }
              return null;
          }
@@ -364,7 +364,7 @@ namespace WebReportMsg
         /// one added in getAllFields.
         /// </summary>
         public override Fdef getFieldDef( int fieldId ) {
-            switch(((int)(fieldId % 10))) {
+            switch(fieldId % 10) {
              case 1:
                  if (fieldId == 3817041) {
                      return new Fdef("sessionId",PrimitiveType.UINT,3817041U,false,false);
@@ -415,7 +415,7 @@ namespace WebReportMsg
          /// for a known id gives null and is not passed to the base class.
          /// </summary>
          public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-             switch(((int)(fieldId % 10))) {
+             switch(fieldId % 10) {
               case 1:
                  if (fieldId == 3817041) {
                      switch(((AttributeEnum)(attributeName))) {

@@ -42,8 +42,7 @@ namespace WebReportMsg {
         }
         
         public override XMLMSG.Cdef getClassDef() {
-            XMLMSG.Cdef classDef = new XMLMSG.Cdef("ReportParametersNode", "WebReportMsg", 1929380972);
-            return classDef;
+            return new XMLMSG.Cdef("ReportParametersNode", "WebReportMsg", 1929380972);
         }
         
         /// <summary>

@@ -46,8 +46,7 @@ namespace WebReportMsg {
         }
         
         public override XMLMSG.Cdef getClassDef() {
-            XMLMSG.Cdef classDef = new XMLMSG.Cdef("ReportTopNClauseNode", "WebReportMsg", 1929380851);
-            return classDef;
+            return new XMLMSG.Cdef("ReportTopNClauseNode", "WebReportMsg", 1929380851);
         }
         
         /// <summary>

@@ -80,8 +80,7 @@ namespace WebReportMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> superList = base.getAllFields();
-            return superList;
+            return base.getAllFields();
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -12,7 +12,7 @@ namespace WebReportMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()] 
-    [XmlManagedMsg.ProtoClass((long)1939640345L)] 
+    [XmlManagedMsg.ProtoClass(1939640345L)] 
     [System.Xml.Serialization.XmlRootAttribute("WebReport_SnapDetailList", Namespace="", IsNullable=false)]
     public class SnapDetailList : ProcessingInfoBase {
         
@@ -33,7 +33,7 @@ namespace WebReportMsg {
         private bool totalSnapsFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)10880176L)]
+        [XmlManagedMsg.ProtoMember(10880176L)]
         public uint pageNo {
             get {
                 return this.pageNoField;
@@ -56,7 +56,7 @@ namespace WebReportMsg {
 
         [System.Xml.Serialization.XmlElementAttribute("snapDetails", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("WebReportMsg.SnapDetailItem")]
-        [XmlManagedMsg.ProtoMember((long)13509400L)]
+        [XmlManagedMsg.ProtoMember(13509400L)]
         public System.Collections.Generic.List<WebReportMsg.SnapDetailItem> snapDetails {
             get {
                 return this.snapDetailsField;
@@ -74,7 +74,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember((long)4761861L)]
+        [XmlManagedMsg.ProtoMember(4761861L)]
         public uint totalSnaps {
             get {
                 return this.totalSnapsField;

@@ -68,8 +68,7 @@ namespace WebReportMsg {
         }
         
         public override XMLMSG.Cdef getClassDef() {
-            XMLMSG.Cdef classDef = new XMLMSG.Cdef("TimeRange", "WebReportMsg", 1944178256);
-            return classDef;
+            return new XMLMSG.Cdef("TimeRange", "WebReportMsg", 1944178256);
         }
         
         /// <summary>
