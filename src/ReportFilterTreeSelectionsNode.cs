@@ -1,13 +1,12 @@
 namespace WebReportMsg {
     using System.Collections.Generic;
-    using XMLMSG = XmlManagedMsg;
 
     /// <summary>
     /// Message holding filter tree selections: a list of ReportFilterItemsNode and an int type.
     /// </summary>
     [System.SerializableAttribute()]
-    [XMLMSG::ProtoContract()]
-    [XMLMSG::ProtoClass(1929380944)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(1929380944)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterTreeSelectionsNode", Namespace="", IsNullable=false)]    
     public class ReportFilterTreeSelectionsNode : XmlManagedMsg.ProcessingInfoBase {
         
@@ -22,10 +21,10 @@ namespace WebReportMsg {
         
         private bool typeFieldSpecified;
         
-        [XMLMSG::ProtoMember(3864480)]
-        [XMLMSG::BookmarkAttribute(key="", type=XMLMSG.ParameterType.StrPyObject, className="client.model.generated.WebReport.ReportFilterItemsNode")]
+        [global::XmlManagedMsg.ProtoMember(3864480)]
+        [global::XmlManagedMsg.BookmarkAttribute(key="", type=XmlManagedMsg.ParameterType.StrPyObject, className="client.model.generated.WebReport.ReportFilterItemsNode")]
         [System.Xml.Serialization.XmlElementAttribute("Items", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XMLMSG::ListAttribute("WebReportMsg.ReportFilterItemsNode")]        
+        [global::XmlManagedMsg.ListAttribute("WebReportMsg.ReportFilterItemsNode")]        
         public List<ReportFilterItemsNode> Items {
             get {
                 return this.ItemsField;
@@ -45,8 +44,8 @@ namespace WebReportMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]        
-        [XMLMSG::DefaultValueAttribute(defaultValue=0)]
-        [XMLMSG::ProtoMember(3575610)]
+        [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
+        [global::XmlManagedMsg.ProtoMember(3575610)]
         public int type {
             get {
                 return this.typeField;
@@ -65,8 +64,8 @@ namespace WebReportMsg {
             }
         }
         
-        public override XMLMSG.Cdef getClassDef() {
-            return new XMLMSG.Cdef("ReportFilterTreeSelectionsNode", "WebReportMsg", 1929380944);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("ReportFilterTreeSelectionsNode", "WebReportMsg", 1929380944);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -153,16 +152,16 @@ namespace WebReportMsg {
             return base.getNameToFieldId(fieldName);
         }
         
-        public override XMLMSG.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 3864480)) {
                     // The true flag appears only on the list field, next to
                     // PrimitiveType.MESSAGE.
-                    return new XMLMSG.Fdef("Items", XMLMSG.PrimitiveType.MESSAGE, 3864480, true, false);
+                    return new XmlManagedMsg.Fdef("Items", XmlManagedMsg.PrimitiveType.MESSAGE, 3864480, true, false);
                 }
                 if ((fieldId == 3575610)) {
-                    return new XMLMSG.Fdef("type", XMLMSG.PrimitiveType.INT, 3575610, false, false);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, 3575610, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -172,46 +171,46 @@ namespace WebReportMsg {
         /// Adds type before Items, which is not the order the properties are declared in; callers
         /// that depend on field order see it this way.
         /// </summary>
-        public override List<XMLMSG.Fdef> getAllFields() {
-            List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("type", XMLMSG.PrimitiveType.INT, 3575610, false, false));
-            retval.Add(new XMLMSG.Fdef("Items", XMLMSG.PrimitiveType.MESSAGE, 3864480, true, false));
+        public override List<XmlManagedMsg.Fdef> getAllFields() {
+            List<XmlManagedMsg.Fdef> retval = base.getAllFields();
+            retval.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, 3575610, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("Items", XmlManagedMsg.PrimitiveType.MESSAGE, 3864480, true, false));
             return retval;
         }
         
-        public override System.Attribute getFieldAttribute(int fieldId, XMLMSG.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 3864480)) {
-                    if ((XMLMSG.AttributeEnum.Bookmark == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.Bookmark == attributeName)) {
                         // The className is a fixed string handed to the message layer and is not
                         // checked against any type here.
-                        return new XMLMSG.BookmarkAttribute {
+                        return new XmlManagedMsg.BookmarkAttribute {
                             key = "", 
-                            type = XMLMSG.ParameterType.StrPyObject, 
+                            type = XmlManagedMsg.ParameterType.StrPyObject, 
                             className = "client.model.generated.WebReport.ReportFilterItemsNode"};
                     }
-                    if ((XMLMSG.AttributeEnum.XmlElement == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.XmlElement == attributeName)) {
                         return new System.Xml.Serialization.XmlElementAttribute("Items") {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
-                    if ((XMLMSG.AttributeEnum.List == attributeName)) {
-                        return new XMLMSG.ListAttribute("WebReportMsg.ReportFilterItemsNode");
+                    if ((XmlManagedMsg.AttributeEnum.List == attributeName)) {
+                        return new XmlManagedMsg.ListAttribute("WebReportMsg.ReportFilterItemsNode");
                     }
-                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
-                        return new XMLMSG.ProtoMember(3864480);
+                    if ((XmlManagedMsg.AttributeEnum.ProtoMember == attributeName)) {
+                        return new XmlManagedMsg.ProtoMember(3864480);
                     }
                     return null;
                 }
                 if ((fieldId == 3575610)) {
-                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
-                        return new XMLMSG.DefaultValueAttribute {
+                    if ((XmlManagedMsg.AttributeEnum.DefaultValue == attributeName)) {
+                        return new XmlManagedMsg.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
-                        return new XMLMSG.ProtoMember(3575610);
+                    if ((XmlManagedMsg.AttributeEnum.ProtoMember == attributeName)) {
+                        return new XmlManagedMsg.ProtoMember(3575610);
                     }
-                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -220,17 +219,17 @@ namespace WebReportMsg {
             return base.getFieldAttribute(fieldId, attributeName);
         }
         
-        public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
-                return new XMLMSG.ProtoContract();
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
+            if ((XmlManagedMsg.AttributeEnum.ProtoContract == attributeName)) {
+                return new XmlManagedMsg.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
-                return new XMLMSG.ProtoClass(1929380944);
+            if ((XmlManagedMsg.AttributeEnum.ProtoClass == attributeName)) {
+                return new XmlManagedMsg.ProtoClass(1929380944);
             }
-            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterTreeSelectionsNode") {
                     Namespace = "", 
                     IsNullable = false};

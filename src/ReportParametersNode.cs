@@ -1,14 +1,13 @@
 namespace WebReportMsg {
     using System.Collections.Generic;
-    using XMLMSG = XmlManagedMsg;
 
     /// <summary>
     /// Message holding a list of parameter cells under the single field PC_Cell, class id
     /// 1929380972.
     /// </summary>
     [System.SerializableAttribute()]
-    [XMLMSG::ProtoContract()]
-    [XMLMSG::ProtoClass(1929380972)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(1929380972)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportParametersNode", Namespace="", IsNullable=false)]    
     public class ReportParametersNode : XmlManagedMsg.ProcessingInfoBase {
         
@@ -20,9 +19,9 @@ namespace WebReportMsg {
         /// </summary>
         private bool PC_CellFieldSpecified;
         
-        [XMLMSG::ProtoMember(10611790)]
+        [global::XmlManagedMsg.ProtoMember(10611790)]
         [System.Xml.Serialization.XmlElementAttribute("PC_Cell", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XMLMSG::ListAttribute("WebReportMsg.ReportParameterCellNode")]        
+        [global::XmlManagedMsg.ListAttribute("WebReportMsg.ReportParameterCellNode")]        
         public List<ReportParameterCellNode> PC_Cell {
             get {
                 return this.PC_CellField;
@@ -41,8 +40,8 @@ namespace WebReportMsg {
             }
         }
         
-        public override XMLMSG.Cdef getClassDef() {
-            return new XMLMSG.Cdef("ReportParametersNode", "WebReportMsg", 1929380972);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("ReportParametersNode", "WebReportMsg", 1929380972);
         }
         
         /// <summary>
@@ -116,19 +115,19 @@ namespace WebReportMsg {
             return base.getNameToFieldId(fieldName);
         }
         
-        public override XMLMSG.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 10611790)) {
-                    return new XMLMSG.Fdef("PC_Cell", XMLMSG.PrimitiveType.MESSAGE, 10611790, true, false);
+                    return new XmlManagedMsg.Fdef("PC_Cell", XmlManagedMsg.PrimitiveType.MESSAGE, 10611790, true, false);
                 }
             }
             return base.getFieldDef(fieldId);
         }
         
-        public override List<XMLMSG.Fdef> getAllFields() {
-            List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("PC_Cell", XMLMSG.PrimitiveType.MESSAGE, 10611790, true, false));
+        public override List<XmlManagedMsg.Fdef> getAllFields() {
+            List<XmlManagedMsg.Fdef> retval = base.getAllFields();
+            retval.Add(new XmlManagedMsg.Fdef("PC_Cell", XmlManagedMsg.PrimitiveType.MESSAGE, 10611790, true, false));
             return retval;
         }
         
@@ -136,17 +135,17 @@ namespace WebReportMsg {
         /// Unlike Items in the filter tree message, PC_Cell has no Bookmark attribute, so a
         /// Bookmark request returns null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, XMLMSG.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 0)) {
                 if ((fieldId == 10611790)) {
-                    if ((XMLMSG.AttributeEnum.List == attributeName)) {
-                        return new XMLMSG.ListAttribute("WebReportMsg.ReportParameterCellNode");
+                    if ((XmlManagedMsg.AttributeEnum.List == attributeName)) {
+                        return new XmlManagedMsg.ListAttribute("WebReportMsg.ReportParameterCellNode");
                     }
-                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
-                        return new XMLMSG.ProtoMember(10611790);
+                    if ((XmlManagedMsg.AttributeEnum.ProtoMember == attributeName)) {
+                        return new XmlManagedMsg.ProtoMember(10611790);
                     }
-                    if ((XMLMSG.AttributeEnum.XmlElement == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.XmlElement == attributeName)) {
                         return new System.Xml.Serialization.XmlElementAttribute("PC_Cell") {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     }
@@ -156,17 +155,17 @@ namespace WebReportMsg {
             return base.getFieldAttribute(fieldId, attributeName);
         }
         
-        public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
-                return new XMLMSG.ProtoContract();
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
+            if ((XmlManagedMsg.AttributeEnum.ProtoContract == attributeName)) {
+                return new XmlManagedMsg.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
-                return new XMLMSG.ProtoClass(1929380972);
+            if ((XmlManagedMsg.AttributeEnum.ProtoClass == attributeName)) {
+                return new XmlManagedMsg.ProtoClass(1929380972);
             }
-            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportParametersNode") {
                     Namespace = "", 
                     IsNullable = false};

@@ -1,13 +1,12 @@
 namespace WebReportMsg {
-    using XMLMSG = XmlManagedMsg;
 
     /// <summary>
     /// Message holding a single top-N limit, addressed by the shared message layer through field id
     /// 5823305 and class id 1929380851.
     /// </summary>
     [System.SerializableAttribute()]
-    [XMLMSG::ProtoContract()]
-    [XMLMSG::ProtoClass(1929380851)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(1929380851)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportTopNClauseNode", Namespace="", IsNullable=false)]    
     public class ReportTopNClauseNode : XmlManagedMsg.ProcessingInfoBase {
         
@@ -20,8 +19,8 @@ namespace WebReportMsg {
         private bool numberFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]        
-        [XMLMSG::DefaultValueAttribute(defaultValue=0)]
-        [XMLMSG::ProtoMember(5823305)]
+        [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
+        [global::XmlManagedMsg.ProtoMember(5823305)]
         public int number {
             get {
                 return this.numberField;
@@ -45,8 +44,8 @@ namespace WebReportMsg {
             }
         }
         
-        public override XMLMSG.Cdef getClassDef() {
-            return new XMLMSG.Cdef("ReportTopNClauseNode", "WebReportMsg", 1929380851);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("ReportTopNClauseNode", "WebReportMsg", 1929380851);
         }
         
         /// <summary>
@@ -113,36 +112,36 @@ namespace WebReportMsg {
             return base.getNameToFieldId(fieldName);
         }
         
-        public override XMLMSG.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 5)) {
                 if ((fieldId == 5823305)) {
                     // The two false flags match the Fdef built in getAllFields; keep both in step
                     // when the field changes.
-                    return new XMLMSG.Fdef("number", XMLMSG.PrimitiveType.INT, 5823305, false, false);
+                    return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.INT, 5823305, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
         }
         
-        public override System.Collections.Generic.List<XMLMSG.Fdef> getAllFields() {
-            System.Collections.Generic.List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("number", XMLMSG.PrimitiveType.INT, 5823305, false, false));
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = base.getAllFields();
+            retval.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.INT, 5823305, false, false));
             return retval;
         }
         
-        public override System.Attribute getFieldAttribute(int fieldId, XMLMSG.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 5)) {
                 if ((fieldId == 5823305)) {
-                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
-                        return new XMLMSG.DefaultValueAttribute {
+                    if ((XmlManagedMsg.AttributeEnum.DefaultValue == attributeName)) {
+                        return new XmlManagedMsg.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
-                        return new XMLMSG.ProtoMember(5823305);
+                    if ((XmlManagedMsg.AttributeEnum.ProtoMember == attributeName)) {
+                        return new XmlManagedMsg.ProtoMember(5823305);
                     }
-                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     // The field is known, but other attribute kinds have no value for it, so the
@@ -153,17 +152,17 @@ namespace WebReportMsg {
             return base.getFieldAttribute(fieldId, attributeName);
         }
         
-        public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
-                return new XMLMSG.ProtoContract();
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
+            if ((XmlManagedMsg.AttributeEnum.ProtoContract == attributeName)) {
+                return new XmlManagedMsg.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
-                return new XMLMSG.ProtoClass(1929380851);
+            if ((XmlManagedMsg.AttributeEnum.ProtoClass == attributeName)) {
+                return new XmlManagedMsg.ProtoClass(1929380851);
             }
-            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_ReportTopNClauseNode") {
                     Namespace = "", 
                     IsNullable = false};

@@ -1,13 +1,12 @@
 namespace WebReportMsg {
-    using XMLMSG = XmlManagedMsg;
 
     /// <summary>
     /// Message holding a start and end time as longs. Nothing here checks that start is not after
     /// end or gives the values a unit.
     /// </summary>
     [System.SerializableAttribute()]
-    [XMLMSG::ProtoContract()]
-    [XMLMSG::ProtoClass(1944178256)]
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(1944178256)]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_TimeRange", Namespace="", IsNullable=false)]    
     public class TimeRange : XmlManagedMsg.ProcessingInfoBase {
         
@@ -24,8 +23,8 @@ namespace WebReportMsg {
         private bool endTimeFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]        
-        [XMLMSG::DefaultValueAttribute(defaultValue=0)]
-        [XMLMSG::ProtoMember(1411663)]
+        [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
+        [global::XmlManagedMsg.ProtoMember(1411663)]
         public long startTime {
             get {
                 return this.startTimeField;
@@ -47,8 +46,8 @@ namespace WebReportMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]        
-        [XMLMSG::DefaultValueAttribute(defaultValue=0)]
-        [XMLMSG::ProtoMember(3369544)]
+        [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
+        [global::XmlManagedMsg.ProtoMember(3369544)]
         public long endTime {
             get {
                 return this.endTimeField;
@@ -67,8 +66,8 @@ namespace WebReportMsg {
             }
         }
         
-        public override XMLMSG.Cdef getClassDef() {
-            return new XMLMSG.Cdef("TimeRange", "WebReportMsg", 1944178256);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("TimeRange", "WebReportMsg", 1944178256);
         }
         
         /// <summary>
@@ -146,42 +145,42 @@ namespace WebReportMsg {
             return base.getNameToFieldId(fieldName);
         }
         
-        public override XMLMSG.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 3)) {
                 if ((fieldId == 1411663)) {
                     // LONG matches the 64-bit long field type; a narrower primitive type would
                     // not hold every value.
-                    return new XMLMSG.Fdef("startTime", XMLMSG.PrimitiveType.LONG, 1411663, false, false);
+                    return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.LONG, 1411663, false, false);
                 }
             }
             if ((fieldIdIdx == 4)) {
                 if ((fieldId == 3369544)) {
-                    return new XMLMSG.Fdef("endTime", XMLMSG.PrimitiveType.LONG, 3369544, false, false);
+                    return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.LONG, 3369544, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
         }
         
-        public override System.Collections.Generic.List<XMLMSG.Fdef> getAllFields() {
-            System.Collections.Generic.List<XMLMSG.Fdef> retval = base.getAllFields();
-            retval.Add(new XMLMSG.Fdef("startTime", XMLMSG.PrimitiveType.LONG, 1411663, false, false));
-            retval.Add(new XMLMSG.Fdef("endTime", XMLMSG.PrimitiveType.LONG, 3369544, false, false));
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = base.getAllFields();
+            retval.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.LONG, 1411663, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.LONG, 3369544, false, false));
             return retval;
         }
         
-        public override System.Attribute getFieldAttribute(int fieldId, XMLMSG.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fieldIdIdx = (fieldId % 10);
             if ((fieldIdIdx == 3)) {
                 if ((fieldId == 1411663)) {
-                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
-                        return new XMLMSG.DefaultValueAttribute {
+                    if ((XmlManagedMsg.AttributeEnum.DefaultValue == attributeName)) {
+                        return new XmlManagedMsg.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
-                        return new XMLMSG.ProtoMember(1411663);
+                    if ((XmlManagedMsg.AttributeEnum.ProtoMember == attributeName)) {
+                        return new XmlManagedMsg.ProtoMember(1411663);
                     }
-                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     // Only DefaultValue, ProtoMember and XmlAttribute are defined for startTime;
@@ -191,14 +190,14 @@ namespace WebReportMsg {
             }
             if ((fieldIdIdx == 4)) {
                 if ((fieldId == 3369544)) {
-                    if ((XMLMSG.AttributeEnum.DefaultValue == attributeName)) {
-                        return new XMLMSG.DefaultValueAttribute {
+                    if ((XmlManagedMsg.AttributeEnum.DefaultValue == attributeName)) {
+                        return new XmlManagedMsg.DefaultValueAttribute {
                             defaultValue = 0};
                     }
-                    if ((XMLMSG.AttributeEnum.ProtoMember == attributeName)) {
-                        return new XMLMSG.ProtoMember(3369544);
+                    if ((XmlManagedMsg.AttributeEnum.ProtoMember == attributeName)) {
+                        return new XmlManagedMsg.ProtoMember(3369544);
                     }
-                    if ((XMLMSG.AttributeEnum.XmlAttribute == attributeName)) {
+                    if ((XmlManagedMsg.AttributeEnum.XmlAttribute == attributeName)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -211,17 +210,17 @@ namespace WebReportMsg {
         /// The values returned here must match the class attributes above, including id 1944178256
         /// and root name WebReport_TimeRange.
         /// </summary>
-        public override System.Attribute getClassAttribute(XMLMSG.AttributeEnum attributeName) {
-            if ((XMLMSG.AttributeEnum.ProtoContract == attributeName)) {
-                return new XMLMSG.ProtoContract();
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
+            if ((XmlManagedMsg.AttributeEnum.ProtoContract == attributeName)) {
+                return new XmlManagedMsg.ProtoContract();
             }
-            if ((XMLMSG.AttributeEnum.ProtoClass == attributeName)) {
-                return new XMLMSG.ProtoClass(1944178256);
+            if ((XmlManagedMsg.AttributeEnum.ProtoClass == attributeName)) {
+                return new XmlManagedMsg.ProtoClass(1944178256);
             }
-            if ((XMLMSG.AttributeEnum.Serializable == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.Serializable == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XMLMSG.AttributeEnum.XmlRoot == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.XmlRoot == attributeName)) {
                 return new System.Xml.Serialization.XmlRootAttribute("WebReport_TimeRange") {
                     Namespace = "", 
                     IsNullable = false};
